@@ -1,0 +1,11 @@
+using System;
+
+namespace BrateTix.PL
+{
+    class genCls
+    {
+        public string Version = "7.67";  // تغيير رقم الاصدار هنا
+
+
+    }
+}
