@@ -1,0 +1,41 @@
+/*
+ * Typed access to the program's own resources in Resources.resx: two placeholder pictures and the
+ * two zips that frmPosSetup unpacks beside the program.
+ */
+namespace BrateTix.Properties
+{
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (resourceMan == null)
+                    resourceMan = new global::System.Resources.ResourceManager("BrateTix.Properties.Resources", typeof(Resources).Assembly);
+                return resourceMan;
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap ColuomBackGround
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("ColuomBackGround"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap Exit
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("Exit"))); }
+        }
+
+        internal static byte[] FastReport
+        {
+            get { return ((byte[])(ResourceManager.GetObject("FastReport"))); }
+        }
+
+        internal static byte[] FSDLL
+        {
+            get { return ((byte[])(ResourceManager.GetObject("FSDLL"))); }
+        }
+    }
+}
