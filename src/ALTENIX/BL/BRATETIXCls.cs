@@ -1,0 +1,13 @@
+/*
+ * BRATETIXCls: the queries of the screens that use it, over the tables of db/schema.sql.
+ */
+using System.Data;
+using Npgsql;
+
+namespace ALTENIX.BL
+{
+    class BRATETIXCls
+    {
+        DL.DataAccessLayer DAL = new DL.DataAccessLayer();
+    }
+}
