@@ -237,7 +237,7 @@ namespace BrateTix.PL
             int cWidth;
             int cellLeft2 = Convert.ToInt32(marginBounds.Left);
 
-            if (BrateTix.Properties.Settings.Default.languge == "en")
+            if (BrateTix.Properties.Settings.Default.language == "en")
             {
                 for (int i = 0; i < dataGridView1.Columns.Count; i++)
                 {
@@ -323,7 +323,7 @@ namespace BrateTix.PL
             StringFormat sf3 = new StringFormat(StringFormatFlags.DirectionRightToLeft);
             sf3.Trimming = StringTrimming.Word;
             sf3.FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
-            if (BrateTix.Properties.Settings.Default.languge == "ar")
+            if (BrateTix.Properties.Settings.Default.language == "ar")
                 sf3.Alignment = StringAlignment.Far; else // Set align to Left
                 sf3.Alignment = StringAlignment.Near; // Set align to Right
 
@@ -349,7 +349,7 @@ namespace BrateTix.PL
 
             marginBounds.Y += 15;
 
-            if (BrateTix.Properties.Settings.Default.languge == "en")
+            if (BrateTix.Properties.Settings.Default.language == "en")
             {
                 for (int i = 0; i < dataGridView1.Columns.Count; i++)
                 {
@@ -393,7 +393,7 @@ namespace BrateTix.PL
             for (int j = 0; j < dataGridView1.Rows.Count - 1; j++)
             {
                 cellLeft = 0;
-                if (BrateTix.Properties.Settings.Default.languge == "en")
+                if (BrateTix.Properties.Settings.Default.language == "en")
                 {
 
                     for (int i = 0; i < dataGridView1.Columns.Count; i++)
@@ -465,14 +465,14 @@ namespace BrateTix.PL
             sf2.Trimming = StringTrimming.Word;
             sf2.FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
 
-            if (BrateTix.Properties.Settings.Default.languge == "ar")
+            if (BrateTix.Properties.Settings.Default.language == "ar")
                 sf2.Alignment = StringAlignment.Far; else // Set align to Left
                 sf2.Alignment = StringAlignment.Near; // Set align to Right
 
             StringFormat sfa1 = new StringFormat(StringFormatFlags.DirectionRightToLeft);
             sfa1.Trimming = StringTrimming.Word;
             sfa1.FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.LineLimit | StringFormatFlags.NoClip;
-            if (BrateTix.Properties.Settings.Default.languge == "ar")
+            if (BrateTix.Properties.Settings.Default.language == "ar")
                 sfa1.Alignment = StringAlignment.Near; else
                 sfa1.Alignment = StringAlignment.Far;
 
@@ -542,7 +542,7 @@ namespace BrateTix.PL
             DataTable dtCO = new System.Data.DataTable();
             dtCO = gen.owner;
 
-            if (BrateTix.Properties.Settings.Default.languge == "ar")
+            if (BrateTix.Properties.Settings.Default.language == "ar")
             {
                 InvoiceNoName = "رقم الفاتورة";
                 InvoiceDateName = "التاريخ";
