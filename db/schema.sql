@@ -45,3 +45,34 @@ CREATE TABLE voucher_barcode (
     voucher text PRIMARY KEY,
     barcode char(12) NOT NULL UNIQUE DEFAULT nextval('voucher_barcode_seq')::text
 );
+
+-- The sale (frmMain): the POS invoices and their lines. invoice_no counts up from 1; user_id is the
+-- POS card (pos_user.id) and user_name its cashier; customer_acc is set for credit invoices only.
+CREATE TABLE pos_invoice (
+    id serial PRIMARY KEY,
+    invoice_no int NOT NULL UNIQUE,
+    invoice_date timestamp NOT NULL DEFAULT now(),
+    user_id int NOT NULL DEFAULT 0,
+    user_name text NOT NULL DEFAULT '',
+    table_name text NOT NULL DEFAULT '',
+    is_sale boolean NOT NULL DEFAULT true,
+    is_cash boolean NOT NULL DEFAULT true,
+    customer_acc text NOT NULL DEFAULT '',
+    pay_acc text NOT NULL DEFAULT '',
+    sub_total numeric(14,2) NOT NULL DEFAULT 0,
+    discount numeric(14,2) NOT NULL DEFAULT 0,
+    tax numeric(14,2) NOT NULL DEFAULT 0,
+    net_total numeric(14,2) NOT NULL DEFAULT 0,
+    paid numeric(14,2) NOT NULL DEFAULT 0,
+    change numeric(14,2) NOT NULL DEFAULT 0,
+    posted boolean NOT NULL DEFAULT false
+);
+CREATE TABLE pos_invoice_line (
+    id serial PRIMARY KEY,
+    invoice_id int NOT NULL REFERENCES pos_invoice (id) ON DELETE CASCADE,
+    item_id text NOT NULL,
+    item_name text NOT NULL,
+    qty numeric(14,3) NOT NULL,
+    price numeric(14,2) NOT NULL,
+    total numeric(14,2) NOT NULL
+);
