@@ -45,3 +45,10 @@ CREATE TABLE voucher_barcode (
     voucher text PRIMARY KEY,
     barcode char(12) NOT NULL UNIQUE DEFAULT nextval('voucher_barcode_seq')::text
 );
+
+-- The stores that frmStor lists; frmPosSetup keeps the chosen store's name.
+CREATE TABLE stores (
+    id serial PRIMARY KEY,
+    name text NOT NULL UNIQUE
+);
+INSERT INTO stores (name) VALUES ('المخزن الرئيسي Main store'), ('مخزن المطبخ Kitchen store');

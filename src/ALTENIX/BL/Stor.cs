@@ -9,5 +9,11 @@ namespace ALTENIX.BL
     class Stor
     {
         DL.DataAccessLayer DAL = new DL.DataAccessLayer();
+
+        /// <summary>The stores: [0] store name.</summary>
+        public DataTable getStorList()
+        {
+            return DAL.SelectData("SELECT name FROM stores ORDER BY id");
+        }
     }
 }
