@@ -371,5 +371,17 @@ namespace BrateTix.Properties
         {
             get { return ((string)(this["ConnectionString"])); }
         }
+
+        /// <summary>
+        /// Mono writes a user setting that still holds its default as an empty value (a string
+        /// setting then reads back empty); giving each one its own value first saves it as it is.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty p in Properties)
+                if (p.Attributes[typeof(global::System.Configuration.UserScopedSettingAttribute)] != null)
+                    this[p.Name] = this[p.Name];
+            base.Save();
+        }
     }
 }
