@@ -26,6 +26,7 @@ namespace BrateTix.PL
             pnlButtons.Dock = DockStyle.Top;
             pnlButtons.Height = 60;
             Controls.Add(pnlButtons);
+            AddButton("إعدادات نقطة البيع POS setup", () => new frmPosSetup().ShowDialog());
             PosLang = Properties.Settings.Default.language;
         }
 

@@ -943,7 +943,7 @@ namespace BrateTix.PL
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.Controls.Add(this.rdbEn);
+            this.panel4.Controls.Add(this.rdbEn);
             this.Controls.Add(this.panel4);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOk);

@@ -83,7 +83,7 @@ namespace BrateTix.PL
         private void btnSearchRpt_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            PL.frmPrintDialog op = new PL.frmPrintDialog();
+            ALTENIX.PL.frmPrintDialog op = new ALTENIX.PL.frmPrintDialog();
             op.ShowDialog();
             try
             {
@@ -154,7 +154,7 @@ namespace BrateTix.PL
             BrateTix.Properties.Settings.Default.Save();
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo(BrateTix.Properties.Settings.Default.language);
-            ALTENIX.PL.frmMain.get_main.PosLang = BrateTix.Properties.Settings.Default.language;
+            BrateTix.PL.frmMain.get_main.PosLang = BrateTix.Properties.Settings.Default.language;
             gen.setLangFromPos();
             this.Close();
         }

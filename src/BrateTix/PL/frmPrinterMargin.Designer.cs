@@ -153,7 +153,7 @@ namespace BrateTix.PL
             // 
             this.lblTitle.Location = new System.Drawing.Point(-1, 3);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(541, 17);
+            this.lblTitle.Size = new System.Drawing.Size(541, 24);
             this.lblTitle.TabIndex = 282;
             this.lblTitle.Text = "أعلى";
             this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
