@@ -76,6 +76,7 @@ CREATE TABLE pos_invoice_line (
     price numeric(14,2) NOT NULL,
     total numeric(14,2) NOT NULL
 );
+
 -- The stores that frmStor lists; frmPosSetup keeps the chosen store's name.
 CREATE TABLE stores (
     id serial PRIMARY KEY,
