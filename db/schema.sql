@@ -45,3 +45,117 @@ CREATE TABLE voucher_barcode (
     voucher text PRIMARY KEY,
     barcode char(12) NOT NULL UNIQUE DEFAULT nextval('voucher_barcode_seq')::text
 );
+
+-- POS users (frmUser) ---------------------------------------------------------------------------
+-- The chart of accounts: kind 'حساب تفصيلي' is a detail account (the only kind a POS card takes
+-- by id), 'حساب رئيسي' a main account above them.
+CREATE TABLE accounts (
+    id text PRIMARY KEY,
+    acc_name text NOT NULL,
+    acc_kind text NOT NULL DEFAULT 'حساب تفصيلي'
+);
+INSERT INTO accounts (id, acc_name, acc_kind) VALUES
+    ('1', 'الأصول Assets', 'حساب رئيسي'),
+    ('1101', 'الصندوق Cash box', 'حساب تفصيلي'),
+    ('1102', 'البنك - الشبكة Bank card', 'حساب تفصيلي'),
+    ('1201', 'العميل النقدي Cash customer', 'حساب تفصيلي'),
+    ('1301', 'المخزون Stock', 'حساب تفصيلي'),
+    ('2', 'الخصوم Liabilities', 'حساب رئيسي'),
+    ('2101', 'ضريبة القيمة المضافة VAT', 'حساب تفصيلي'),
+    ('4', 'الإيرادات Revenue', 'حساب رئيسي'),
+    ('4101', 'المبيعات Sales', 'حساب تفصيلي'),
+    ('4102', 'مرتجع المبيعات Sales returns', 'حساب تفصيلي'),
+    ('4103', 'الحسم الممنوح Discount given', 'حساب تفصيلي'),
+    ('5', 'المصروفات Expenses', 'حساب رئيسي'),
+    ('5101', 'تكلفة البضاعة المباعة Cost of sales', 'حساب تفصيلي');
+
+CREATE TABLE cost_center (
+    id text PRIMARY KEY,
+    cost_name text NOT NULL
+);
+INSERT INTO cost_center (id, cost_name) VALUES ('1', 'المركز الرئيسي Main center');
+
+-- The names of the item prices, in the order of the price columns.
+CREATE TABLE price_name (
+    id serial PRIMARY KEY,
+    price_name text NOT NULL
+);
+INSERT INTO price_name (price_name) VALUES ('سعر البيع Sale price'), ('سعر الجملة Wholesale price'), ('سعر التجزئة Retail price');
+
+-- The store's settings row: the default price name of new cards.
+CREATE TABLE stor_setting (
+    id serial PRIMARY KEY,
+    default_price text NOT NULL
+);
+INSERT INTO stor_setting (default_price) VALUES ('سعر البيع Sale price');
+
+CREATE TABLE item_origin (
+    id serial PRIMARY KEY,
+    origin_name text NOT NULL
+);
+INSERT INTO item_origin (origin_name) VALUES ('محلي Local'), ('مستورد Imported');
+
+CREATE TABLE tax_type (
+    id serial PRIMARY KEY,
+    tax_name text NOT NULL
+);
+INSERT INTO tax_type (tax_name) VALUES ('ضريبة القيمة المضافة VAT'), ('معفى Exempt'), ('نسبة صفرية Zero rate');
+
+-- The POS user cards: the accounts, defaults, printer and permissions of each cashier.
+-- cost_method: 1 average, 2 last purchase price, 3 FIFO, 4 LIFO; tax_kind 'سلعة' goods, 'خدمة' service.
+CREATE TABLE pos_user (
+    id int PRIMARY KEY,
+    user_name text NOT NULL,
+    cash_acc text NOT NULL DEFAULT '',
+    sales_acc text NOT NULL DEFAULT '',
+    rsales_acc text NOT NULL DEFAULT '',
+    discount_acc text NOT NULL DEFAULT '',
+    customer_acc text NOT NULL DEFAULT '',
+    cost_acc text NOT NULL DEFAULT '',
+    stock_acc text NOT NULL DEFAULT '',
+    tax_acc text NOT NULL DEFAULT '',
+    cost_method text NOT NULL DEFAULT '1',
+    merge_rows boolean NOT NULL DEFAULT false,
+    default_price text NOT NULL DEFAULT '',
+    report text NOT NULL DEFAULT '',
+    printer text NOT NULL DEFAULT '',
+    item_origin int NOT NULL DEFAULT 1,
+    tax_type text NOT NULL DEFAULT '',
+    tax_kind text NOT NULL DEFAULT 'سلعة',
+    price_inc_tax boolean NOT NULL DEFAULT false,
+    tax_col boolean NOT NULL DEFAULT false,
+    pnl_prd boolean NOT NULL DEFAULT false,
+    default_price_index int NOT NULL DEFAULT 0,
+    tax_percent text NOT NULL DEFAULT '',
+    allow_pos boolean NOT NULL DEFAULT true,
+    allow_prd boolean NOT NULL DEFAULT true,
+    allow_set boolean NOT NULL DEFAULT true,
+    allow_invoice_set boolean NOT NULL DEFAULT true,
+    allow_prd_set boolean NOT NULL DEFAULT true,
+    allow_return boolean NOT NULL DEFAULT true,
+    allow_credit boolean NOT NULL DEFAULT true,
+    allow_discount boolean NOT NULL DEFAULT true,
+    allow_reprice boolean NOT NULL DEFAULT true,
+    allow_edit boolean NOT NULL DEFAULT true,
+    scale_barcode boolean NOT NULL DEFAULT false,
+    cost_center text NOT NULL DEFAULT '',
+    rest_options boolean NOT NULL DEFAULT true
+);
+INSERT INTO pos_user (id, user_name, cash_acc, sales_acc, rsales_acc, discount_acc, customer_acc, cost_acc, stock_acc, tax_acc,
+    default_price, report, tax_type, tax_percent, cost_center)
+VALUES (1, 'admin', '1101', '4101', '4102', '4103', '1201', '5101', '1301', '2101',
+    'سعر البيع Sale price', 'PosInvoice.frx', 'ضريبة القيمة المضافة VAT', '15', '1');
+
+-- The payment accounts offered when paying a voucher (vocher 'POS', book = the POS card id).
+CREATE TABLE voucher_pay_account (
+    vocher text NOT NULL,
+    book text NOT NULL,
+    acc_id text NOT NULL REFERENCES accounts (id),
+    PRIMARY KEY (vocher, book, acc_id)
+);
+INSERT INTO voucher_pay_account (vocher, book, acc_id) VALUES ('POS', '1', '1101'), ('POS', '1', '1102');
+
+-- The invoices of a POS card that chjUserPosDelete finds (user_id = pos_user.id). The sale issue
+-- owns pos_invoice; this only makes sure it exists with that column.
+CREATE TABLE IF NOT EXISTS pos_invoice (id serial PRIMARY KEY);
+ALTER TABLE pos_invoice ADD COLUMN IF NOT EXISTS user_id int NOT NULL DEFAULT 0;

@@ -9,5 +9,29 @@ namespace ALTENIX.BL
     class Stor
     {
         DL.DataAccessLayer DAL = new DL.DataAccessLayer();
+
+        /// <summary>The names of the item prices in order, column "PriceName".</summary>
+        public DataTable price_name
+        {
+            get { return DAL.SelectData("SELECT price_name AS \"PriceName\" FROM price_name ORDER BY id"); }
+        }
+
+        /// <summary>The store's settings row: [8] the default price name; [1]-[7] are read by no screen.</summary>
+        public DataTable storSetting
+        {
+            get { return DAL.SelectData("SELECT id, NULL, NULL, NULL, NULL, NULL, NULL, NULL, default_price FROM stor_setting ORDER BY id LIMIT 1"); }
+        }
+
+        /// <summary>The item origins: [0] id, [1] name.</summary>
+        public DataTable item_origin
+        {
+            get { return DAL.SelectData("SELECT id, origin_name FROM item_origin ORDER BY id"); }
+        }
+
+        /// <summary>The tax types: [0] name.</summary>
+        public DataTable tax_type
+        {
+            get { return DAL.SelectData("SELECT tax_name FROM tax_type ORDER BY id"); }
+        }
     }
 }

@@ -27,6 +27,7 @@ namespace BrateTix.PL
             pnlButtons.Height = 60;
             Controls.Add(pnlButtons);
             PosLang = Properties.Settings.Default.language;
+            AddButton("Users", () => new frmUser().ShowDialog());
         }
 
         public string PosLang
