@@ -28,6 +28,7 @@ namespace BrateTix.PL
             Controls.Add(pnlButtons);
             AddButton("إعدادات نقطة البيع POS setup", () => new frmPosSetup().ShowDialog());
             PosLang = Properties.Settings.Default.language;
+            AddButton("Users", () => new frmUser().ShowDialog());
         }
 
         public string PosLang
