@@ -45,3 +45,52 @@ CREATE TABLE voucher_barcode (
     voucher text PRIMARY KEY,
     barcode char(12) NOT NULL UNIQUE DEFAULT nextval('voucher_barcode_seq')::text
 );
+
+-- Restaurant table sections: a fixed list that is only renamed (frmTableSetup).
+CREATE TABLE pos_table_group (
+    id integer PRIMARY KEY,
+    name text NOT NULL
+);
+INSERT INTO pos_table_group (id, name) VALUES
+    (1, 'الصالة الرئيسية'), (2, 'القسم العائلي'), (3, 'التراس'),
+    (4, 'كبار الزوار'), (5, 'الحديقة');
+
+-- Restaurant tables, named uniquely; status 0 free, 1 busy, 2 reserved.
+CREATE TABLE pos_table (
+    id serial PRIMARY KEY,
+    grp_id integer NOT NULL REFERENCES pos_table_group (id),
+    name text NOT NULL UNIQUE,
+    status integer NOT NULL DEFAULT 0
+);
+
+-- POS invoices: only the table column so far; the sale adds the rest.
+CREATE TABLE pos_invoice (
+    id serial PRIMARY KEY,
+    table_name text NOT NULL DEFAULT ''
+);
+
+-- The 100 printer-and-report lines of the restaurant settings (line 0 to 99).
+CREATE TABLE rest_printer_report (
+    line integer PRIMARY KEY,
+    name text NOT NULL DEFAULT '',
+    printer text NOT NULL DEFAULT '',
+    report text NOT NULL DEFAULT '',
+    active boolean NOT NULL DEFAULT false
+);
+INSERT INTO rest_printer_report (line, name) VALUES (0, 'المطبخ'), (1, 'المشروبات');
+INSERT INTO rest_printer_report (line) SELECT generate_series(2, 99);
+
+-- The 10 order options (line 0 to 9) and the restaurant's two options.
+CREATE TABLE rest_order_option (
+    line integer PRIMARY KEY,
+    name text NOT NULL DEFAULT '',
+    active boolean NOT NULL DEFAULT false
+);
+INSERT INTO rest_order_option (line, name, active) VALUES (0, 'محلي', true), (1, 'سفري', true), (2, 'توصيل', true);
+INSERT INTO rest_order_option (line) SELECT generate_series(3, 9);
+
+CREATE TABLE rest_options (
+    print_report boolean NOT NULL DEFAULT true,
+    show_order boolean NOT NULL DEFAULT true
+);
+INSERT INTO rest_options DEFAULT VALUES;

@@ -26,6 +26,8 @@ namespace BrateTix.PL
             pnlButtons.Dock = DockStyle.Top;
             pnlButtons.Height = 60;
             Controls.Add(pnlButtons);
+            AddButton("Restaurant settings", () => new frmRestSettings().ShowDialog());
+            AddButton("Tables", () => new frmTableSetup().ShowDialog());
             PosLang = Properties.Settings.Default.language;
         }
 

@@ -173,9 +173,9 @@ namespace BrateTix.PL
             this.label10.BackColor = System.Drawing.Color.LimeGreen;
             this.label10.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label10.ForeColor = System.Drawing.Color.White;
-            this.label10.Location = new System.Drawing.Point(827, 166);
+            this.label10.Location = new System.Drawing.Point(827, 161);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(406, 19);
+            this.label10.Size = new System.Drawing.Size(406, 24);
             this.label10.TabIndex = 225;
             this.label10.Text = "الطابعات والتقارير";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -186,9 +186,9 @@ namespace BrateTix.PL
             this.label2.BackColor = System.Drawing.Color.LimeGreen;
             this.label2.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.ForeColor = System.Drawing.Color.White;
-            this.label2.Location = new System.Drawing.Point(575, 166);
+            this.label2.Location = new System.Drawing.Point(575, 161);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(246, 19);
+            this.label2.Size = new System.Drawing.Size(246, 24);
             this.label2.TabIndex = 227;
             this.label2.Text = "خيارات الطلبات";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

@@ -70,7 +70,7 @@ namespace BrateTix.PL
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.AddRange(new System.Drawing.Image[] { global::BrateTix.Properties.Resources.TableFree, global::BrateTix.Properties.Resources.TableBusy, global::BrateTix.Properties.Resources.TableRes });
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "TableFree.png");
             this.imageList1.Images.SetKeyName(1, "TableBusy.png");
@@ -142,6 +142,7 @@ namespace BrateTix.PL
             this.lblTableTotal1.Name = "lblTableTotal1";
             this.lblTableTotal1.ReadOnly = true;
             this.lblTableTotal1.Size = new System.Drawing.Size(144, 25);
+            this.lblTableTotal1.TextBox.MinimumSize = this.lblTableTotal1.Size;
             // 
             // lblFreeTable1
             // 
@@ -150,6 +151,7 @@ namespace BrateTix.PL
             this.lblFreeTable1.Name = "lblFreeTable1";
             this.lblFreeTable1.ReadOnly = true;
             this.lblFreeTable1.Size = new System.Drawing.Size(144, 25);
+            this.lblFreeTable1.TextBox.MinimumSize = this.lblFreeTable1.Size;
             // 
             // lblBusyTable1
             // 
@@ -158,6 +160,7 @@ namespace BrateTix.PL
             this.lblBusyTable1.Name = "lblBusyTable1";
             this.lblBusyTable1.ReadOnly = true;
             this.lblBusyTable1.Size = new System.Drawing.Size(144, 25);
+            this.lblBusyTable1.TextBox.MinimumSize = this.lblBusyTable1.Size;
             // 
             // lblResTable1
             // 
@@ -166,6 +169,7 @@ namespace BrateTix.PL
             this.lblResTable1.Name = "lblResTable1";
             this.lblResTable1.ReadOnly = true;
             this.lblResTable1.Size = new System.Drawing.Size(144, 25);
+            this.lblResTable1.TextBox.MinimumSize = this.lblResTable1.Size;
             // 
             // toolStripLabel1
             // 
@@ -178,6 +182,7 @@ namespace BrateTix.PL
             // 
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.Size = new System.Drawing.Size(100, 25);
+            this.txtSearch.TextBox.MinimumSize = this.txtSearch.Size;
             this.txtSearch.TextChanged += new System.EventHandler(this.toolStripLabel1_TextChanged);
             // 
             // lblSecName
@@ -197,7 +202,7 @@ namespace BrateTix.PL
             this.lblFreeTable.ForeColor = System.Drawing.Color.White;
             this.lblFreeTable.Location = new System.Drawing.Point(269, 390);
             this.lblFreeTable.Name = "lblFreeTable";
-            this.lblFreeTable.Size = new System.Drawing.Size(144, 18);
+            this.lblFreeTable.Size = new System.Drawing.Size(144, 24);
             this.lblFreeTable.TabIndex = 315;
             this.lblFreeTable.Text = "الطاولات المتاحة";
             // 
@@ -208,7 +213,7 @@ namespace BrateTix.PL
             this.lblBusyTable.ForeColor = System.Drawing.Color.White;
             this.lblBusyTable.Location = new System.Drawing.Point(416, 390);
             this.lblBusyTable.Name = "lblBusyTable";
-            this.lblBusyTable.Size = new System.Drawing.Size(144, 18);
+            this.lblBusyTable.Size = new System.Drawing.Size(144, 24);
             this.lblBusyTable.TabIndex = 316;
             this.lblBusyTable.Text = "الطاولات المتاحة";
             // 
@@ -219,7 +224,7 @@ namespace BrateTix.PL
             this.lblResTable.ForeColor = System.Drawing.Color.Black;
             this.lblResTable.Location = new System.Drawing.Point(563, 390);
             this.lblResTable.Name = "lblResTable";
-            this.lblResTable.Size = new System.Drawing.Size(144, 18);
+            this.lblResTable.Size = new System.Drawing.Size(144, 24);
             this.lblResTable.TabIndex = 317;
             this.lblResTable.Text = "الطاولات المتاحة";
             // 
@@ -230,7 +235,7 @@ namespace BrateTix.PL
             this.lblTableTotal.ForeColor = System.Drawing.Color.White;
             this.lblTableTotal.Location = new System.Drawing.Point(119, 390);
             this.lblTableTotal.Name = "lblTableTotal";
-            this.lblTableTotal.Size = new System.Drawing.Size(144, 18);
+            this.lblTableTotal.Size = new System.Drawing.Size(144, 24);
             this.lblTableTotal.TabIndex = 318;
             this.lblTableTotal.Text = "الطاولات المتاحة";
             // 
@@ -241,7 +246,7 @@ namespace BrateTix.PL
             this.label1.ForeColor = System.Drawing.Color.Black;
             this.label1.Location = new System.Drawing.Point(0, 390);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(117, 18);
+            this.label1.Size = new System.Drawing.Size(117, 24);
             this.label1.TabIndex = 319;
             this.label1.Text = "الطاولات في القسم";
             // 

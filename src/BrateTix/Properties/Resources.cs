@@ -1,6 +1,7 @@
 /*
- * Typed access to the program's own resources in Resources.resx: two placeholder pictures and the
- * two zips that frmPosSetup unpacks beside the program.
+ * Typed access to the program's own resources in Resources.resx: two placeholder pictures, the
+ * three table status pictures (free, busy, reserved) and the two zips that frmPosSetup unpacks
+ * beside the program.
  */
 namespace BrateTix.Properties
 {
@@ -36,6 +37,21 @@ namespace BrateTix.Properties
         internal static byte[] FSDLL
         {
             get { return ((byte[])(ResourceManager.GetObject("FSDLL"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap TableFree
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("TableFree"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap TableBusy
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("TableBusy"))); }
+        }
+
+        internal static global::System.Drawing.Bitmap TableRes
+        {
+            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("TableRes"))); }
         }
     }
 }
