@@ -27,8 +27,10 @@ namespace BrateTix.PL
             pnlButtons.Height = 60;
             Controls.Add(pnlButtons);
             AddButton("إعدادات نقطة البيع POS setup", () => new frmPosSetup().ShowDialog());
+            AddButton("إعدادات المطعم Restaurant settings", () => new frmRestSettings().ShowDialog());
+            AddButton("الطاولات Tables", () => new frmTableSetup().ShowDialog());
             PosLang = Properties.Settings.Default.language;
-            AddButton("Users", () => new frmUser().ShowDialog());
+            AddButton("المستخدمين Users", () => new frmUser().ShowDialog());
         }
 
         public string PosLang
