@@ -50,7 +50,7 @@ CREATE TABLE voucher_barcode (
 -- POS card (pos_user.id) and user_name its cashier; customer_acc is set for credit invoices only.
 CREATE TABLE pos_invoice (
     id serial PRIMARY KEY,
-    invoice_no int NOT NULL UNIQUE,
+    invoice_no serial NOT NULL UNIQUE,
     invoice_date timestamp NOT NULL DEFAULT now(),
     user_id int NOT NULL DEFAULT 0,
     user_name text NOT NULL DEFAULT '',

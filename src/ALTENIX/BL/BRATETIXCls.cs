@@ -29,8 +29,8 @@ FROM pos_user u LEFT JOIN accounts a ON a.id = u.cash_acc WHERE u.user_name = @u
             string[] itemIDs, string[] itemNames, decimal[] qtys, decimal[] prices, decimal[] totals)
         {
             return DAL.SelectData(@"WITH h AS (
-  INSERT INTO pos_invoice (invoice_no, user_id, user_name, table_name, is_sale, is_cash, customer_acc, pay_acc, sub_total, tax, net_total, paid, change)
-  VALUES ((SELECT COALESCE(MAX(invoice_no), 0) + 1 FROM pos_invoice), @userID, @userName, @table, @isSale, @isCash, @customer, @payAcc,
+  INSERT INTO pos_invoice (user_id, user_name, table_name, is_sale, is_cash, customer_acc, pay_acc, sub_total, tax, net_total, paid, change)
+  VALUES (@userID, @userName, @table, @isSale, @isCash, @customer, @payAcc,
     @subTotal, @tax, @netTotal, @paid, @change)
   RETURNING id, invoice_no),
 l AS (INSERT INTO pos_invoice_line (invoice_id, item_id, item_name, qty, price, total)

@@ -30,6 +30,19 @@ namespace ALTENIX.BL
             }
         }
 
+        /// <summary>The POS item groups: [0] id, [1] name.</summary>
+        public DataTable getPOSGroups()
+        {
+            return DAL.SelectData("SELECT id, name FROM pos_item_group ORDER BY id");
+        }
+
+        /// <summary>The items of a POS group: [0] id, [1] name, [2] price.</summary>
+        public DataTable getPOSGroupItems(string grpID)
+        {
+            return DAL.SelectData("SELECT id, name, price FROM stock_item WHERE pos_group::text = @grp ORDER BY id",
+                new NpgsqlParameter("@grp", grpID));
+        }
+
         /// <summary>The table sections: [0] id, [1] name.</summary>
         public DataTable getBrateTixTableGroup()
         {
