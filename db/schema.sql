@@ -94,3 +94,34 @@ CREATE TABLE rest_options (
     show_order boolean NOT NULL DEFAULT true
 );
 INSERT INTO rest_options DEFAULT VALUES;
+
+-- POS item groups: a fixed list, ids from 1 (frmItemsSettings takes id = list row + 1).
+CREATE TABLE pos_item_group (
+    id integer PRIMARY KEY,
+    name text NOT NULL
+);
+INSERT INTO pos_item_group (id, name) VALUES
+    (1, 'المشروبات الساخنة'), (2, 'المشروبات الباردة'), (3, 'المقبلات'), (4, 'الأطباق الرئيسية'), (5, 'الحلويات');
+
+-- Stock items; pos_group 0 is none, printer_report names a line of rest_printer_report.
+CREATE TABLE stock_item (
+    id serial PRIMARY KEY,
+    name text NOT NULL,
+    price numeric(12,2) NOT NULL DEFAULT 0,
+    pos_group integer NOT NULL DEFAULT 0,
+    printer_report text NOT NULL DEFAULT ''
+);
+INSERT INTO stock_item (name, price, pos_group, printer_report) VALUES
+    ('شاي', 5, 1, 'المشروبات'), ('قهوة عربية', 8, 1, 'المشروبات'), ('عصير برتقال', 12, 2, 'المشروبات'),
+    ('حمص', 10, 3, 'المطبخ'), ('مشاوي مشكلة', 45, 4, 'المطبخ'), ('كنافة', 15, 5, 'المطبخ'),
+    ('ماء', 2, 0, ''), ('سلطة خضراء', 9, 0, '');
+
+-- Files attached to a record: voucher is the kind, voucher_id and doc the record it is filed under.
+CREATE TABLE attachment (
+    id serial PRIMARY KEY,
+    voucher text NOT NULL,
+    voucher_id text NOT NULL,
+    doc text NOT NULL DEFAULT '',
+    file_name text NOT NULL,
+    data bytea NOT NULL
+);

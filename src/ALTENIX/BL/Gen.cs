@@ -77,5 +77,31 @@ namespace ALTENIX.BL
             PL.frmOK.get_Ok.lblText.BackColor = System.Drawing.SystemColors.ButtonFace;
             PL.frmOK.get_Ok.ShowDialog();
         }
+
+        /// <summary>[0][0] the cash voucher whose attachment is filed under that document, else no rows.</summary>
+        public DataTable get_cash_Attach(string doc)
+        {
+            return DAL.SelectData("SELECT voucher_id FROM attachment WHERE voucher = 'Cash' AND doc = @doc LIMIT 1", new NpgsqlParameter("@doc", doc));
+        }
+
+        /// <summary>[0][0] the open cheque whose attachment is filed under that document, else no rows.</summary>
+        public DataTable get_open_chic_Attach(string doc)
+        {
+            return DAL.SelectData("SELECT voucher_id FROM attachment WHERE voucher = 'OpenChic' AND doc = @doc LIMIT 1", new NpgsqlParameter("@doc", doc));
+        }
+
+        public void AddAttach(string voucher, string voucherID, string doc, string fileName, byte[] data)
+        {
+            DAL.ExecuteCommand("INSERT INTO attachment (voucher, voucher_id, doc, file_name, data) VALUES (@voucher, @id, @doc, @file, @data)",
+                new NpgsqlParameter("@voucher", voucher), new NpgsqlParameter("@id", voucherID), new NpgsqlParameter("@doc", doc),
+                new NpgsqlParameter("@file", fileName), new NpgsqlParameter("@data", data));
+        }
+
+        /// <summary>The attachments of one kind filed under a record, in the order added: [0] file name, [1] bytes.</summary>
+        public DataTable getAttach(string voucher, string voucherID)
+        {
+            return DAL.SelectData("SELECT file_name, data FROM attachment WHERE voucher = @voucher AND voucher_id = @id ORDER BY id",
+                new NpgsqlParameter("@voucher", voucher), new NpgsqlParameter("@id", voucherID));
+        }
     }
 }

@@ -116,5 +116,30 @@ namespace ALTENIX.BL
             DAL.ExecuteCommand("UPDATE rest_options SET print_report = @print, show_order = @show",
                 new NpgsqlParameter("@print", printReport), new NpgsqlParameter("@show", showOrder));
         }
+
+        /// <summary>The POS item groups' names in id order (ids run from 1).</summary>
+        public DataTable getPOSPrdGrpNames()
+        {
+            return DAL.SelectData("SELECT name AS \"المجموعة\" FROM pos_item_group ORDER BY id");
+        }
+
+        /// <summary>The items of a POS group: [0] name, [1] id, [2] group, [3] record id, [4] printer-and-report line name.</summary>
+        public DataTable getPOSPrdGroup(string grpID)
+        {
+            return DAL.SelectData("SELECT name AS \"المادة\", id, pos_group, id AS record_id, printer_report AS \"الطابعة والتقرير\" FROM stock_item WHERE pos_group::text = @grp ORDER BY id",
+                new NpgsqlParameter("@grp", grpID));
+        }
+
+        public void setPOSPrdGrpID(string prdID, string grpID, string printerReport)
+        {
+            DAL.ExecuteCommand("UPDATE stock_item SET pos_group = @grp, printer_report = @printer WHERE id = @id",
+                new NpgsqlParameter("@grp", Convert.ToInt32(grpID)), new NpgsqlParameter("@printer", printerReport), new NpgsqlParameter("@id", Convert.ToInt32(prdID)));
+        }
+
+        /// <summary>Takes every item out of the group.</summary>
+        public void UpdateSetPOSPrdGrpID(string grpID)
+        {
+            DAL.ExecuteCommand("UPDATE stock_item SET pos_group = 0 WHERE pos_group = @grp", new NpgsqlParameter("@grp", Convert.ToInt32(grpID)));
+        }
     }
 }

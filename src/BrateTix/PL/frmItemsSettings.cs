@@ -5,19 +5,18 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using MKR.BL;
-using MKR.PL.Stock;
-using MKR;
-using MKR.PL;
+using ALTENIX.BL;
+using ALTENIX.PL.Stock;
+using ALTENIX;
+using ALTENIX.PL;
 namespace BrateTix.PL
 {
     public partial class frmItemsSettings : Form
     {
         Gen gen = new Gen();
-        MKR.PL.frmTowBtn btn = new MKR.PL.frmTowBtn();
-        MKR.PL.frmOK ok = new MKR.PL.frmOK();
+        ALTENIX.PL.frmTowBtn btn = new ALTENIX.PL.frmTowBtn();
+        ALTENIX.PL.frmOK ok = new ALTENIX.PL.frmOK();
         string GrpID = "";
-        Product prd = new Product();
         POScls POS = new POScls();
         System.Data.DataTable dt = new System.Data.DataTable();
 
@@ -45,7 +44,7 @@ namespace BrateTix.PL
 
         private void btnSecName_Click(object sender, EventArgs e)
         {
-            MKR.PL.Stock.frmPosPrdGrp fr = new MKR.PL.Stock.frmPosPrdGrp();
+            ALTENIX.PL.Stock.frmPosPrdGrp fr = new ALTENIX.PL.Stock.frmPosPrdGrp();
             fr.ShowDialog();
             if (fr.select == 1)
             {
@@ -116,7 +115,7 @@ namespace BrateTix.PL
                     if (row.Index == DGV_voucher.Rows.Count - 1)
                         continue;
                     else
-                        DGV_voucher.Rows.Remove(row);
+                        dt.Rows.Remove(((DataRowView)row.DataBoundItem).Row);
                 }
             }
         }
@@ -210,7 +209,7 @@ namespace BrateTix.PL
             {
 
                 int i = DGV_voucher.Columns[e.ColumnIndex].Index;
-                MKR.frmColumnsSearch fr = new MKR.frmColumnsSearch();
+                ALTENIX.frmColumnsSearch fr = new ALTENIX.frmColumnsSearch();
                 if (DGV_voucher.Columns[i].ReadOnly)
                     fr.enable_replace = 1;
                 fr.lblColName.Text = DGV_voucher.Columns[i].HeaderText;
@@ -228,7 +227,7 @@ namespace BrateTix.PL
             DGV_voucher.Focus();
             if (DGV_voucher.Rows.Count == 0) return;
             if (DGV_voucher.CurrentRow.Cells[3].FormattedValue.ToString() == string.Empty) return;
-            MKR.PL.frmAddAttachToVoucher fr = new frmAddAttachToVoucher();
+            ALTENIX.PL.frmAddAttachToVoucher fr = new frmAddAttachToVoucher();
 
 
             fr.lblVoucher.Visible = false;
@@ -246,7 +245,7 @@ namespace BrateTix.PL
             if (DGV_voucher.CurrentRow.Cells[3].FormattedValue.ToString() == string.Empty) return;
             Gen gen = new Gen();
 
-            MKR.PL.frmDocNovigate fr = new frmDocNovigate();
+            ALTENIX.PL.frmDocNovigate fr = new frmDocNovigate();
             if (gen.get_cash_Attach(DGV_voucher.CurrentRow.Cells[3].Value.ToString()).Rows.Count > 0)
             {
                 fr.ID = gen.get_cash_Attach(DGV_voucher.CurrentRow.Cells[3].Value.ToString()).Rows[0][0].ToString();

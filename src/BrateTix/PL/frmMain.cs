@@ -28,6 +28,7 @@ namespace BrateTix.PL
             Controls.Add(pnlButtons);
             AddButton("Restaurant settings", () => new frmRestSettings().ShowDialog());
             AddButton("Tables", () => new frmTableSetup().ShowDialog());
+            AddButton("Items settings", () => new frmItemsSettings().ShowDialog());
             PosLang = Properties.Settings.Default.language;
         }
 
