@@ -127,49 +127,56 @@ namespace BrateTix.Tests
         {
             string t = "T-" + Forms.Unique(), section = POS.getBrateTixTableGroup().Rows[4][1].ToString();
             UI.Sql("INSERT INTO pos_table (grp_id, name) VALUES (5, @n)", new NpgsqlParameter("@n", "T-" + t));
-            using (PL.frmTableSetup f = new PL.frmTableSetup())
+            try
             {
-                f.Show();
-                FlowLayoutPanel sections = Forms.Get<FlowLayoutPanel>(f, "GrpPanel");
-                Assert.Equal(5, sections.Controls.Count);
-                ((Button)sections.Controls[4]).PerformClick();
-                Assert.Equal(section, Forms.Get<Label>(f, "lblSecName").Text);
+                using (PL.frmTableSetup f = new PL.frmTableSetup())
+                {
+                    f.Show();
+                    FlowLayoutPanel sections = Forms.Get<FlowLayoutPanel>(f, "GrpPanel");
+                    Assert.Equal(5, sections.Controls.Count);
+                    ((Button)sections.Controls[4]).PerformClick();
+                    Assert.Equal(section, Forms.Get<Label>(f, "lblSecName").Text);
 
-                List<string> refusals = new List<string>();
-                Name(f, "btnAddTable_Click", t, refusals);
-                Assert.Equal(2, refusals.Count);
-                Assert.Contains("The name is already used", refusals[1]);
-                Assert.Contains(t + ":0", Listed(f));
-                DataRow counts = POS.getTableCountStatus("5").Rows[0];
-                Assert.Equal("العدد الكلي " + counts[3], Forms.Get<Label>(f, "lblTableTotal").Text);
-                Assert.Equal("الطاولات المتاحة " + counts[0], Forms.Get<Label>(f, "lblFreeTable").Text);
-                Assert.Equal("العدد الكلي " + POS.getTableCountStatus("").Rows[0][3], Forms.Get<ToolStripTextBox>(f, "lblTableTotal1").Text);
+                    List<string> refusals = new List<string>();
+                    Name(f, "btnAddTable_Click", t, refusals);
+                    Assert.Equal(2, refusals.Count);
+                    Assert.Contains("The name is already used", refusals[1]);
+                    Assert.Contains(t + ":0", Listed(f));
+                    DataRow counts = POS.getTableCountStatus("5").Rows[0];
+                    Assert.Equal("العدد الكلي " + counts[3], Forms.Get<Label>(f, "lblTableTotal").Text);
+                    Assert.Equal("الطاولات المتاحة " + counts[0], Forms.Get<Label>(f, "lblFreeTable").Text);
+                    Assert.Equal("العدد الكلي " + POS.getTableCountStatus("").Rows[0][3], Forms.Get<ToolStripTextBox>(f, "lblTableTotal1").Text);
 
-                Select(f, t);
-                Name(f, "btnModifyTableName_Click", t + "r");
-                Assert.Contains(t + "r:0", Listed(f));
+                    Select(f, t);
+                    Name(f, "btnModifyTableName_Click", t + "r");
+                    Assert.Contains(t + "r:0", Listed(f));
 
-                Name(f, "btnEditSecName_Click", "S-" + t);
-                Assert.Equal("S-" + t, sections.Controls[4].Text);
-                Name(f, "btnEditSecName_Click", section);
+                    Name(f, "btnEditSecName_Click", "S-" + t);
+                    Assert.Equal("S-" + t, sections.Controls[4].Text);
+                    Name(f, "btnEditSecName_Click", section);
 
-                Forms.Get<ToolStripTextBox>(f, "txtSearch").Text = t;
-                Assert.Equal(new[] { t + "r:0", "T-" + t + ":0" }, Listed(f).OrderBy(s => s));
+                    Forms.Get<ToolStripTextBox>(f, "txtSearch").Text = t;
+                    Assert.Equal(new[] { t + "r:0", "T-" + t + ":0" }, Listed(f).OrderBy(s => s));
 
-                Select(f, t + "r");
-                Forms.Confirm(false, () => Forms.Call(f, "btnDeleteTable_Click"));
-                Assert.Equal(2, Listed(f).Count);
-                Forms.Confirm(true, () => Forms.Call(f, "btnDeleteTable_Click"));
-                Assert.Equal(new[] { "T-" + t + ":0" }, Listed(f));
+                    Select(f, t + "r");
+                    Forms.Confirm(false, () => Forms.Call(f, "btnDeleteTable_Click"));
+                    Assert.Equal(2, Listed(f).Count);
+                    Forms.Confirm(true, () => Forms.Call(f, "btnDeleteTable_Click"));
+                    Assert.Equal(new[] { "T-" + t + ":0" }, Listed(f));
+                }
+                using (PL.frmTableSetup f = new PL.frmTableSetup())
+                {
+                    f.Show();
+                    Assert.Equal(section, Forms.Get<FlowLayoutPanel>(f, "GrpPanel").Controls[4].Text);
+                    Assert.Contains("T-" + t + ":0", Listed(f));
+                    Assert.DoesNotContain(t + "r:0", Listed(f));
+                }
             }
-            using (PL.frmTableSetup f = new PL.frmTableSetup())
+            finally
             {
-                f.Show();
-                Assert.Equal(section, Forms.Get<FlowLayoutPanel>(f, "GrpPanel").Controls[4].Text);
-                Assert.Contains("T-" + t + ":0", Listed(f));
-                Assert.DoesNotContain(t + "r:0", Listed(f));
+                POS.UpdateBrateTixTableGroup("5", section);
+                UI.Sql("DELETE FROM pos_table WHERE name LIKE @n", new NpgsqlParameter("@n", "%" + t + "%"));
             }
-            POS.DeleteTable("T-" + t);
         }
 
         [Fact]
