@@ -46,37 +46,6 @@ CREATE TABLE voucher_barcode (
     barcode char(12) NOT NULL UNIQUE DEFAULT nextval('voucher_barcode_seq')::text
 );
 
--- The sale (frmMain): the POS invoices and their lines. invoice_no counts up from 1; user_id is the
--- POS card (pos_user.id) and user_name its cashier; customer_acc is set for credit invoices only.
-CREATE TABLE pos_invoice (
-    id serial PRIMARY KEY,
-    invoice_no serial NOT NULL UNIQUE,
-    invoice_date timestamp NOT NULL DEFAULT now(),
-    user_id int NOT NULL DEFAULT 0,
-    user_name text NOT NULL DEFAULT '',
-    table_name text NOT NULL DEFAULT '',
-    is_sale boolean NOT NULL DEFAULT true,
-    is_cash boolean NOT NULL DEFAULT true,
-    customer_acc text NOT NULL DEFAULT '',
-    pay_acc text NOT NULL DEFAULT '',
-    sub_total numeric(14,2) NOT NULL DEFAULT 0,
-    discount numeric(14,2) NOT NULL DEFAULT 0,
-    tax numeric(14,2) NOT NULL DEFAULT 0,
-    net_total numeric(14,2) NOT NULL DEFAULT 0,
-    paid numeric(14,2) NOT NULL DEFAULT 0,
-    change numeric(14,2) NOT NULL DEFAULT 0,
-    posted boolean NOT NULL DEFAULT false
-);
-CREATE TABLE pos_invoice_line (
-    id serial PRIMARY KEY,
-    invoice_id int NOT NULL REFERENCES pos_invoice (id) ON DELETE CASCADE,
-    item_id text NOT NULL,
-    item_name text NOT NULL,
-    qty numeric(14,3) NOT NULL,
-    price numeric(14,2) NOT NULL,
-    total numeric(14,2) NOT NULL
-);
-
 -- The stores that frmStor lists; frmPosSetup keeps the chosen store's name.
 CREATE TABLE stores (
     id serial PRIMARY KEY,
@@ -235,3 +204,65 @@ CREATE TABLE rest_options (
     show_order boolean NOT NULL DEFAULT true
 );
 INSERT INTO rest_options DEFAULT VALUES;
+
+-- POS item groups: a fixed list, ids from 1 (frmItemsSettings takes id = list row + 1).
+CREATE TABLE pos_item_group (
+    id integer PRIMARY KEY,
+    name text NOT NULL
+);
+INSERT INTO pos_item_group (id, name) VALUES
+    (1, 'المشروبات الساخنة'), (2, 'المشروبات الباردة'), (3, 'المقبلات'), (4, 'الأطباق الرئيسية'), (5, 'الحلويات');
+
+-- Stock items; pos_group 0 is none, printer_report names a line of rest_printer_report.
+CREATE TABLE stock_item (
+    id serial PRIMARY KEY,
+    name text NOT NULL,
+    price numeric(12,2) NOT NULL DEFAULT 0,
+    pos_group integer NOT NULL DEFAULT 0,
+    printer_report text NOT NULL DEFAULT ''
+);
+INSERT INTO stock_item (name, price, pos_group, printer_report) VALUES
+    ('شاي', 5, 1, 'المشروبات'), ('قهوة عربية', 8, 1, 'المشروبات'), ('عصير برتقال', 12, 2, 'المشروبات'),
+    ('حمص', 10, 3, 'المطبخ'), ('مشاوي مشكلة', 45, 4, 'المطبخ'), ('كنافة', 15, 5, 'المطبخ'),
+    ('ماء', 2, 0, ''), ('سلطة خضراء', 9, 0, '');
+
+-- Files attached to a record: voucher is the kind, voucher_id and doc the record it is filed under.
+CREATE TABLE attachment (
+    id serial PRIMARY KEY,
+    voucher text NOT NULL,
+    voucher_id text NOT NULL,
+    doc text NOT NULL DEFAULT '',
+    file_name text NOT NULL,
+    data bytea NOT NULL
+);
+
+-- The sale (frmMain): the POS invoices and their lines. invoice_no counts up from 1; user_id is the
+-- POS card (pos_user.id) and user_name its cashier; customer_acc is set for credit invoices only.
+CREATE TABLE pos_invoice (
+    id serial PRIMARY KEY,
+    invoice_no serial NOT NULL UNIQUE,
+    invoice_date timestamp NOT NULL DEFAULT now(),
+    user_id int NOT NULL DEFAULT 0,
+    user_name text NOT NULL DEFAULT '',
+    table_name text NOT NULL DEFAULT '',
+    is_sale boolean NOT NULL DEFAULT true,
+    is_cash boolean NOT NULL DEFAULT true,
+    customer_acc text NOT NULL DEFAULT '',
+    pay_acc text NOT NULL DEFAULT '',
+    sub_total numeric(14,2) NOT NULL DEFAULT 0,
+    discount numeric(14,2) NOT NULL DEFAULT 0,
+    tax numeric(14,2) NOT NULL DEFAULT 0,
+    net_total numeric(14,2) NOT NULL DEFAULT 0,
+    paid numeric(14,2) NOT NULL DEFAULT 0,
+    change numeric(14,2) NOT NULL DEFAULT 0,
+    posted boolean NOT NULL DEFAULT false
+);
+CREATE TABLE pos_invoice_line (
+    id serial PRIMARY KEY,
+    invoice_id int NOT NULL REFERENCES pos_invoice (id) ON DELETE CASCADE,
+    item_id text NOT NULL,
+    item_name text NOT NULL,
+    qty numeric(14,3) NOT NULL,
+    price numeric(14,2) NOT NULL,
+    total numeric(14,2) NOT NULL
+);

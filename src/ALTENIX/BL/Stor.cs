@@ -39,5 +39,11 @@ namespace ALTENIX.BL
         {
             get { return DAL.SelectData("SELECT tax_name FROM tax_type ORDER BY id"); }
         }
+
+        /// <summary>The stock items to pick from: [0] check box (false), [1] id, [2] name.</summary>
+        public DataTable getStockItems()
+        {
+            return DAL.SelectData("SELECT false AS \"اختيار\", id AS \"الرمز\", name AS \"المادة\" FROM stock_item ORDER BY id");
+        }
     }
 }

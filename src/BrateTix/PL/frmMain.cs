@@ -63,6 +63,7 @@ namespace BrateTix.PL
             AddButton("إعدادات نقطة البيع POS setup", () => new frmPosSetup().ShowDialog());
             AddButton("إعدادات المطعم Restaurant settings", () => new frmRestSettings().ShowDialog());
             AddButton("الطاولات Tables", () => new frmTableSetup().ShowDialog());
+            AddButton("إعدادات الأصناف Items settings", () => new frmItemsSettings().ShowDialog());
             AddButton("المستخدمين Users", () => new frmUser().ShowDialog());
             AddButton("الفواتير Invoices", () => frmInvoiceList.get_InvList.Show(this));
             Load += (s, e) => LoadSale();
