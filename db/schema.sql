@@ -178,6 +178,8 @@ CREATE TABLE pos_table (
     name text NOT NULL UNIQUE,
     status integer NOT NULL DEFAULT 0
 );
+-- A few tables to start with; no screen of this program reserves one or marks it busy.
+INSERT INTO pos_table (grp_id, name, status) VALUES (1, 'طاولة الشباك', 0), (1, 'طاولة الركن', 1), (1, 'طاولة العائلة', 2), (3, 'طاولة الحديقة', 2);
 
 -- The 100 printer-and-report lines of the restaurant settings (line 0 to 99).
 CREATE TABLE rest_printer_report (

@@ -22,11 +22,11 @@ namespace BrateTix.PL
         string posLang;
         ALTENIX.BL.POScls POS = new ALTENIX.BL.POScls();
         ALTENIX.BL.BRATETIXCls POSCls = new ALTENIX.BL.BRATETIXCls();
-        public FlowLayoutPanel pnlGroups = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 64, AutoScroll = true };
+        public FlowLayoutPanel pnlGroups = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 116, AutoScroll = true };
         public FlowLayoutPanel pnlItems = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         public FlowLayoutPanel pnlActions = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 64 };
         public DataGridView dgvLines = new DataGridView { Dock = DockStyle.Right, Width = 460, AllowUserToAddRows = false, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
-        public Label lblTotals = new Label { AutoSize = true, Font = new Font("Tahoma", 12F, FontStyle.Bold), Margin = new Padding(12, 6, 12, 0) };
+        public Label lblTotals = new Label { Dock = DockStyle.Bottom, Height = 30, Font = new Font("Tahoma", 12F, FontStyle.Bold) };
         public Label lblTable = new Label { AutoSize = true, Font = new Font("Tahoma", 12F, FontStyle.Bold), Margin = new Padding(12, 6, 12, 0) };
         /// <summary>The cashier's POS card: id, cash account and its name, tax percent, prices include tax.</summary>
         public DataRow Card;
@@ -40,7 +40,7 @@ namespace BrateTix.PL
             Text = "BrateTix " + new genCls().Version;
             Font = new Font("Tahoma", 10F);
             StartPosition = FormStartPosition.CenterScreen;
-            ClientSize = new Size(1000, 650);
+            ClientSize = new Size(1200, 700);
             pnlButtons.Dock = DockStyle.Top;
             pnlButtons.Height = 60;
             foreach (string col in new[] { "رقم الصنف Id", "الصنف Item", "السعر Price", "الكمية Qty", "القيمة Total" })
@@ -53,10 +53,10 @@ namespace BrateTix.PL
             AddAction("الطاولة Table", ChooseTable);
             AddAction("الدفع Pay", Pay);
             pnlActions.Controls.Add(lblTable);
-            pnlActions.Controls.Add(lblTotals);
             Controls.Add(pnlItems);
             Controls.Add(pnlGroups);
             Controls.Add(dgvLines);
+            Controls.Add(lblTotals);
             Controls.Add(pnlActions);
             Controls.Add(pnlButtons);
             PosLang = Properties.Settings.Default.language;
