@@ -29,9 +29,9 @@ INSERT INTO pos_user (id, user_name, cash_acc, tax_percent, price_inc_tax, allow
 VALUES ((SELECT MAX(id) + 1 FROM pos_user), @u, '1101', '15', @inc, @allowed, @allowed);
 INSERT INTO voucher_pay_account (vocher, book, acc_id) SELECT 'POS', id::text, a FROM pos_user, unnest(ARRAY['1101', '1102']) a WHERE user_name = @u",
                 new NpgsqlParameter("@u", user), new NpgsqlParameter("@inc", priceIncTax), new NpgsqlParameter("@allowed", allowed));
-            string old = Properties.Settings.Default.CurrentUser, printer = Properties.Settings.Default.POSPrinter;
+            string old = Properties.Settings.Default.CurrentUser, printer = Properties.Settings.Default.lblFSPosPrinter;
             Properties.Settings.Default.CurrentUser = user;
-            Properties.Settings.Default.POSPrinter = "PDF";
+            Properties.Settings.Default.lblFSPosPrinter = "PDF";
             PL.frmMain main = new PL.frmMain();
             try
             {
@@ -42,7 +42,7 @@ INSERT INTO voucher_pay_account (vocher, book, acc_id) SELECT 'POS', id::text, a
             {
                 main.Close();
                 Properties.Settings.Default.CurrentUser = old;
-                Properties.Settings.Default.POSPrinter = printer;
+                Properties.Settings.Default.lblFSPosPrinter = printer;
                 UI.Sql("DELETE FROM pos_invoice WHERE user_name = @u; DELETE FROM voucher_pay_account WHERE book = (SELECT id::text FROM pos_user WHERE user_name = @u); DELETE FROM pos_user WHERE user_name = @u; DELETE FROM users WHERE user_name = @u", new NpgsqlParameter("@u", user));
             }
         }

@@ -22,7 +22,7 @@ namespace BrateTix.PL
         string posLang;
         ALTENIX.BL.POScls POS = new ALTENIX.BL.POScls();
         ALTENIX.BL.BRATETIXCls POSCls = new ALTENIX.BL.BRATETIXCls();
-        public FlowLayoutPanel pnlGroups = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 116, AutoScroll = true };
+        public FlowLayoutPanel pnlGroups = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
         public FlowLayoutPanel pnlItems = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         public FlowLayoutPanel pnlActions = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 64 };
         public DataGridView dgvLines = new DataGridView { Dock = DockStyle.Right, Width = 460, AllowUserToAddRows = false, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
@@ -203,7 +203,7 @@ namespace BrateTix.PL
         void PrintInvoice(string no, string customer, decimal paid, decimal change)
         {
             printPOSInvoice print = new printPOSInvoice();
-            print.PrinerName = Properties.Settings.Default.POSPrinter;
+            print.PrinerName = Properties.Settings.Default.lblFSPosPrinter;
             foreach (DataGridViewColumn col in dgvLines.Columns)
                 print.dataGridView1.Columns.Add(col.Name, col.HeaderText);
             print.dataGridView1.Columns[0].Visible = false;
