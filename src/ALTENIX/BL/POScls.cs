@@ -30,12 +30,6 @@ namespace ALTENIX.BL
             }
         }
 
-        /// <summary>The POS item groups: [0] id, [1] name.</summary>
-        public DataTable getPOSGroups()
-        {
-            return DAL.SelectData("SELECT id, name FROM pos_item_group ORDER BY id");
-        }
-
         /// <summary>The items of a POS group: [0] id, [1] name, [2] price.</summary>
         public DataTable getPOSGroupItems(string grpID)
         {

@@ -93,10 +93,11 @@ namespace BrateTix.PL
             DataTable card = POSCls.getBrateTixPosCard(Properties.Settings.Default.CurrentUser);
             Card = card.Rows.Count > 0 ? card.Rows[0] : null;
             pnlGroups.Controls.Clear();
-            foreach (DataRow grp in POS.getPOSGroups().Rows)
+            DataTable groups = POS.getPOSPrdGrpNames();
+            for (int i = 0; i < groups.Rows.Count; i++)
             {
-                string id = grp[0].ToString();
-                Button btn = new Button { Text = grp[1].ToString(), AutoSize = true, MinimumSize = new Size(100, 52), Tag = id };
+                string id = (i + 1).ToString();
+                Button btn = new Button { Text = groups.Rows[i][0].ToString(), AutoSize = true, MinimumSize = new Size(100, 52) };
                 btn.Click += (s, e) => ShowGroup(id);
                 pnlGroups.Controls.Add(btn);
             }
