@@ -84,19 +84,23 @@ FROM pos_invoice i JOIN pos_invoice_line l ON l.invoice_id = i.id WHERE i.id::te
                 new NpgsqlParameter("@cust", CashCastID ?? ""), new NpgsqlParameter("@prd", PrdID ?? "") };
         }
 
-        /// <summary>One row an invoice: [7]-[13] amounts ([11] the quantity), [17] the id.</summary>
+        /// <summary>
+        /// One row an invoice: [7]-[13] amounts ([11] the quantity), [17] the id. Kind, payment and
+        /// status are in Arabic only: Mono leaves cells of mixed Arabic and Latin text blank in the
+        /// list's font.
+        /// </summary>
         public DataTable getBrateTixInvoiceHeaderList(string InvoiceNo, DateTime Date1, DateTime Date2, DateTime Date, string PosUser, bool IsCashPaySel, bool IsCashPay, bool IsSalesel, bool IsSale, bool InvoiceStatusSel, string CashCastID, bool selPeriod, bool selDate, bool Ispodted, string PrdID)
         {
             return DAL.SelectData(@"SELECT i.invoice_no AS ""رقم الفاتورة No"", to_char(i.invoice_date, 'YYYY/MM/DD HH24:MI') AS ""التاريخ Date"",
   i.user_name AS ""الكاشير Cashier"", i.table_name AS ""الطاولة Table"",
-  CASE WHEN i.is_sale THEN 'بيع Sale' ELSE 'مرتجع Return' END AS ""النوع Kind"",
-  CASE WHEN i.is_cash THEN 'نقدي Cash' ELSE 'آجل Credit' END AS ""الدفع Payment"",
+  CASE WHEN i.is_sale THEN 'بيع' ELSE 'مرتجع' END AS ""النوع Kind"",
+  CASE WHEN i.is_cash THEN 'نقدي' ELSE 'آجل' END AS ""الدفع Payment"",
   COALESCE(c.acc_name, '') AS ""العميل Customer"", i.sub_total AS ""الاجمالي Total"", i.discount AS ""الخصم Discount"",
   i.tax AS ""الضريبة Tax"", i.net_total AS ""الصافي Net"",
   (SELECT COALESCE(SUM(l.qty), 0) FROM pos_invoice_line l WHERE l.invoice_id = i.id) AS ""الكمية Qty"",
   i.paid AS ""المدفوع Paid"", i.change AS ""الباقي Change"", COALESCE(p.acc_name, '') AS ""حساب الدفع Pay account"",
-  CASE WHEN i.posted THEN 'مرحلة Posted' ELSE 'غير مرحلة Not posted' END AS ""الحالة Status"",
-  to_char(i.invoice_date, 'Day') AS ""اليوم Day"", i.id
+  CASE WHEN i.posted THEN 'مرحلة' ELSE 'غير مرحلة' END AS ""الحالة Status"",
+  to_char(i.invoice_date, 'FMDay') AS ""اليوم Day"", i.id
 FROM pos_invoice i LEFT JOIN accounts c ON c.id = i.customer_acc LEFT JOIN accounts p ON p.id = i.pay_acc" + InvoiceFilter + " ORDER BY i.invoice_no",
                 InvoiceParams(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate, Ispodted, PrdID));
         }
@@ -114,10 +118,10 @@ FROM pos_invoice_line l JOIN pos_invoice i ON i.id = l.invoice_id" + InvoiceFilt
         public DataTable getBrateTixSummeryAmt(string InvoiceNo, DateTime Date1, DateTime Date2, DateTime Date, string PosUser, bool IsCashPaySel, bool IsCashPay, bool IsSalesel, bool IsSale, bool InvoiceStatusSel, string CashCastID, bool selPeriod, bool selDate, bool Ispodted, string PrdID)
         {
             return DAL.SelectData(@"SELECT i.user_name AS ""الكاشير Cashier"",
-  SUM(CASE WHEN i.is_sale AND i.is_cash THEN i.net_total ELSE 0 END) AS ""مبيعات نقدية Cash sales"",
-  SUM(CASE WHEN i.is_sale AND NOT i.is_cash THEN i.net_total ELSE 0 END) AS ""مبيعات آجلة Credit sales"",
-  SUM(CASE WHEN NOT i.is_sale AND i.is_cash THEN i.net_total ELSE 0 END) AS ""مرتجع نقدي Cash returns"",
-  SUM(CASE WHEN NOT i.is_sale AND NOT i.is_cash THEN i.net_total ELSE 0 END) AS ""مرتجع آجل Credit returns"",
+  SUM(CASE WHEN i.is_sale AND i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مبيعات نقدية Cash sales"",
+  SUM(CASE WHEN i.is_sale AND NOT i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مبيعات آجلة Credit sales"",
+  SUM(CASE WHEN NOT i.is_sale AND i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مرتجع نقدي Cash returns"",
+  SUM(CASE WHEN NOT i.is_sale AND NOT i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مرتجع آجل Credit returns"",
   SUM(CASE WHEN i.is_sale THEN i.tax ELSE -i.tax END) AS ""الضريبة Tax"",
   SUM(CASE WHEN i.is_sale THEN i.net_total ELSE -i.net_total END) AS ""الصافي Net""
 FROM pos_invoice i" + InvoiceFilter + " GROUP BY i.user_name ORDER BY i.user_name",
@@ -128,8 +132,8 @@ FROM pos_invoice i" + InvoiceFilter + " GROUP BY i.user_name ORDER BY i.user_nam
         public DataTable getPosInvoiceSummery(string InvoiceNo, DateTime Date1, DateTime Date2, DateTime Date, string PosUser, bool IsCashPaySel, bool IsCashPay, bool IsSalesel, bool IsSale, bool InvoiceStatusSel, string CashCastID, bool selPeriod, bool selDate, bool Ispodted, string PrdID)
         {
             return DAL.SelectData(@"SELECT i.pay_acc AS ""الحساب Account"", COALESCE(p.acc_name, '') AS ""اسم الحساب Account name"",
-  SUM(CASE WHEN i.is_sale THEN i.net_total ELSE 0 END) AS ""المبيعات Sales"",
-  SUM(CASE WHEN i.is_sale THEN 0 ELSE i.net_total END) AS ""المرتجع Returns"",
+  SUM(CASE WHEN i.is_sale THEN i.net_total ELSE 0.00 END) AS ""المبيعات Sales"",
+  SUM(CASE WHEN i.is_sale THEN 0.00 ELSE i.net_total END) AS ""المرتجع Returns"",
   SUM(CASE WHEN i.is_sale THEN i.net_total ELSE -i.net_total END) AS ""الصافي Net""
 FROM pos_invoice i LEFT JOIN accounts p ON p.id = i.pay_acc" + InvoiceFilter + " AND i.is_cash GROUP BY i.pay_acc, p.acc_name ORDER BY i.pay_acc",
                 InvoiceParams(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate, Ispodted, PrdID));

@@ -63,14 +63,17 @@ namespace ALTENIX.BL
             f.RightToLeftLayout = ar;
         }
 
-        /// <summary>Sums the numbers of the grid's current column and shows the sum.</summary>
+        /// <summary>
+        /// Sums the numbers of the grid's current column over its selected rows, leaving out its last
+        /// row (the totals row of the lists), and shows the sum.
+        /// </summary>
         public void col_sum(DataGridView dgv)
         {
             if (dgv.CurrentCell == null)
                 return;
             decimal sum = 0, num;
-            foreach (DataGridViewRow r in dgv.Rows)
-                if (decimal.TryParse(Convert.ToString(r.Cells[dgv.CurrentCell.ColumnIndex].Value), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out num))
+            foreach (DataGridViewRow r in dgv.SelectedRows)
+                if (r.Index < dgv.Rows.Count - 1 && decimal.TryParse(Convert.ToString(r.Cells[dgv.CurrentCell.ColumnIndex].Value), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out num))
                     sum += num;
             PL.frmOK.get_Ok.lblText.Text = dgv.Columns[dgv.CurrentCell.ColumnIndex].HeaderText + "\n" + sum.ToString("#,0.##", System.Globalization.CultureInfo.InvariantCulture);
             PL.frmOK.get_Ok.lblText.ForeColor = System.Drawing.Color.Black;

@@ -60,8 +60,8 @@ namespace BrateTix.PL
             {
                 Panel group = new Panel { Bounds = new Rectangle(220, y, 290, 26) };
                 row.Item1.SetBounds(10, y, 200, 24);
-                row.Item2.SetBounds(0, 0, 140, 24);
-                row.Item3.SetBounds(145, 0, 145, 24);
+                row.Item2.SetBounds(0, 0, 120, 24);
+                row.Item3.SetBounds(120, 0, 170, 24);
                 group.Controls.Add(row.Item2);
                 group.Controls.Add(row.Item3);
                 Controls.Add(row.Item1);

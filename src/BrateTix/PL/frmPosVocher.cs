@@ -20,7 +20,7 @@ namespace BrateTix.PL
         {
             Name = "frmPosVocher";
             Text = "فاتورة نقطة البيع POS invoice";
-            ClientSize = new Size(640, 420);
+            ClientSize = new Size(760, 420);
             StartPosition = FormStartPosition.CenterParent;
             Controls.Add(dgvLines);
             Controls.Add(lblHeader);
@@ -29,12 +29,13 @@ namespace BrateTix.PL
             {
                 if (!IsFromSearch) return;
                 DataTable dt = new ALTENIX.BL.BRATETIXCls().getBrateTixInvoice(SearchDoc);
-                dgvLines.DataSource = dt;
-                for (int i = 0; i < 10; i++)
-                    dgvLines.Columns[i].Visible = false;
                 if (dt.Rows.Count > 0)
-                    lblHeader.Text = string.Format("رقم الفاتورة No: {0}   التاريخ Date: {1:yyyy/MM/dd HH:mm}   الكاشير Cashier: {2}   الطاولة Table: {3}\n{4}   الضريبة Tax: {5}   الصافي Net: {6}   المدفوع Paid: {7}   الباقي Change: {8}   {9}",
+                    lblHeader.Text = string.Format("رقم الفاتورة No: {0}   التاريخ Date: {1:yyyy/MM/dd HH:mm}   الكاشير Cashier: {2}\nالطاولة Table: {3}   {4}   {9}\nالضريبة Tax: {5}   الصافي Net: {6}   المدفوع Paid: {7}   الباقي Change: {8}",
                         dt.Rows[0].ItemArray);
+                // Dropped, not hidden: Mono's Fill columns keep widths counted with the hidden ones.
+                for (int i = 0; i < 10; i++)
+                    dt.Columns.RemoveAt(0);
+                dgvLines.DataSource = dt;
             };
         }
     }
