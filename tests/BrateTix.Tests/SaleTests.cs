@@ -147,6 +147,7 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
         {
             UI.WhenShown<ALTENIX.PL.Account.frmAccNameSearch>(f =>
             {
+                f.txtSearch.Text = "";
                 f.dataGridView1.CurrentCell = f.dataGridView1.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == id).Cells[0];
                 f.btnOk.PerformClick();
             }, show);

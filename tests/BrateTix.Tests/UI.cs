@@ -11,9 +11,13 @@ namespace BrateTix.Tests
 {
     static class UI
     {
-        /// <summary>Runs act on the next form that shows, while show() holds a modal loop.</summary>
+        /// <summary>
+        /// Runs act on the next form that shows, while show() holds a modal loop. A failing act
+        /// closes the form, so that the loop ends, and fails the test.
+        /// </summary>
         public static void WhenShown<T>(Action<T> act, Action show) where T : Form
         {
+            Exception failed = null;
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
@@ -21,13 +25,23 @@ namespace BrateTix.Tests
                     if (f is T && f.Visible)
                     {
                         t.Stop();
-                        act((T)f);
+                        try
+                        {
+                            act((T)f);
+                        }
+                        catch (Exception ex)
+                        {
+                            failed = ex;
+                            f.Close();
+                        }
                         return;
                     }
             };
             t.Start();
             show();
             t.Stop();
+            if (failed != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
         }
 
         public static void Sql(string sql, params NpgsqlParameter[] p)
