@@ -231,6 +231,7 @@ namespace BrateTix.Tests
 
                 tabs.SelectedIndex = 0;
                 g.CurrentCell = g.Rows[0].Cells[1];
+                new PL.frmMain().Show();
                 Forms.Call(f, "DGV_voucher_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                 PL.frmPosVocher v = Application.OpenForms.OfType<PL.frmPosVocher>().Single();
                 Assert.StartsWith("رقم الفاتورة No: " + inv.Nos[0] + "   التاريخ Date: 2031/03/10 12:00", v.lblHeader.Text);
@@ -241,6 +242,8 @@ namespace BrateTix.Tests
             finally
             {
                 f.Close();
+                if (PL.frmMain.get_main != null)
+                    PL.frmMain.get_main.Close();
             }
         }
     }
