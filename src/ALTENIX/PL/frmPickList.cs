@@ -64,6 +64,7 @@ namespace ALTENIX.PL
 
         void Choose()
         {
+            dataGridView1.EndEdit();
             if (dataGridView1.CurrentRow == null)
                 return;
             select = 1;

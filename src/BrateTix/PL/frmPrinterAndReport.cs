@@ -7,19 +7,22 @@ using System.Windows.Forms;
 
 namespace BrateTix.PL
 {
-    public class frmPrinterAndReport : ALTENIX.PL.frmSelectList
+    public class frmPrinterAndReport : ALTENIX.PL.frmPickList
     {
-        public DataGridView DGV_voucher = new DataGridView();
+        public DataGridView DGV_voucher { get { return dataGridView1; } }
 
         public frmPrinterAndReport()
+            : base("frmPrinterAndReport", "الطابعات والتقارير Printers and reports", new string[0], false, t => Named())
         {
-            Name = "frmPrinterAndReport";
-            Build(DGV_voucher, "الطابعات والتقارير Printers and reports");
+        }
+
+        static DataTable Named()
+        {
             DataTable dt = new ALTENIX.BL.POScls().getAltenixRestPrinterAndReport();
             foreach (DataRow r in dt.Select())
                 if (r[0].ToString() == "")
                     dt.Rows.Remove(r);
-            DGV_voucher.DataSource = dt;
+            return dt;
         }
     }
 }

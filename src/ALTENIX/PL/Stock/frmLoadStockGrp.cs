@@ -3,14 +3,10 @@
  * [1] item id, [2] item name. get_LoadStockGrp keeps one instance (new after dispose); each time
  * it shows, the list is read again with nothing checked.
  */
-using System.Windows.Forms;
-
 namespace ALTENIX.PL.Stock
 {
-    public class frmLoadStockGrp : frmSelectList
+    public class frmLoadStockGrp : frmPickList
     {
-        public DataGridView dataGridView1 = new DataGridView();
-
         private static frmLoadStockGrp frm;
         public static frmLoadStockGrp get_LoadStockGrp
         {
@@ -23,16 +19,13 @@ namespace ALTENIX.PL.Stock
         }
 
         public frmLoadStockGrp()
+            : base("frmLoadStockGrp", "المواد Stock items", new string[0], false, t => new BL.Stor().getStockItems())
         {
-            Name = "frmLoadStockGrp";
-            Build(dataGridView1, "المواد Stock items");
             dataGridView1.ReadOnly = false;
             VisibleChanged += (s, e) =>
             {
-                if (!Visible)
-                    return;
-                dataGridView1.DataSource = new BL.Stor().getStockItems();
-                dataGridView1.Columns[1].ReadOnly = dataGridView1.Columns[2].ReadOnly = true;
+                if (Visible)
+                    dataGridView1.Columns[1].ReadOnly = dataGridView1.Columns[2].ReadOnly = true;
             };
         }
     }
