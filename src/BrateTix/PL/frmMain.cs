@@ -232,12 +232,11 @@ namespace BrateTix.PL
         }
 
         /// <summary>Adds a button of the top bar that runs open.</summary>
-        Button AddButton(string text, Action open)
+        void AddButton(string text, Action open)
         {
             Button btn = new Button { Text = text, AutoSize = true, Height = 48 };
             btn.Click += (s, e) => open();
             pnlButtons.Controls.Add(btn);
-            return btn;
         }
     }
 }
