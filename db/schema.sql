@@ -37,7 +37,8 @@ CREATE TABLE users (
     read_only boolean NOT NULL DEFAULT false,
     sys_admin boolean NOT NULL DEFAULT false
 );
-INSERT INTO users (user_name, password, full_name, read_only, sys_admin) VALUES ('admin', 'admin', 'مدير النظام Administrator', false, true);
+INSERT INTO users (user_name, password, full_name, read_only, sys_admin) VALUES ('admin', 'admin', 'مدير النظام Administrator', false, true),
+    ('cashier', 'cashier', 'الكاشير Cashier', false, false);
 
 -- The barcode given to each voucher text, 12 digits, unique.
 CREATE SEQUENCE voucher_barcode_seq START 100000000001;

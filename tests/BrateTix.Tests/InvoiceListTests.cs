@@ -93,7 +93,7 @@ namespace BrateTix.Tests
 
         /// <summary>
         /// Of this test's invoices, what the four grids show after the search settings that set
-        /// gives: the invoices, the invoices of the lines, the cashiers, the pay accounts.
+        /// gives: the invoices, the invoices of the lines, the pay accounts, the cashiers.
         /// </summary>
         string Search(PL.frmInvoiceList f, Action<PL.frmInvoiceSearchSet> set, bool cancel = false)
         {
@@ -127,8 +127,8 @@ namespace BrateTix.Tests
                 Assert.False(Grid(f, 0).Columns[17].Visible);
                 Assert.Equal(new[] { "I 2.000 10.00 20.00", "X 1.000 5.00 5.00", "X 3.000 5.00 15.00", "I 1.000 10.00 10.00", "X 1.000 5.00 5.00", "I 1.000 10.00 10.00" },
                     Rows(Grid(f, 1), 5, inv.Nos.Contains, 1, 2, 3, 4));
-                Assert.Equal(new[] { "30.00 18.00 0.00 12.00 6.00 36.00", "12.00 0.00 6.00 0.00 1.00 6.00" }, Rows(Grid(f, 2), 0, s => s.EndsWith(inv.Tag), 1, 2, 3, 4, 5, 6));
-                Assert.Equal(new[] { "30.00 6.00 24.00", "12.00 0.00 12.00" }, Rows(Grid(f, 3), 0, s => s.EndsWith(inv.Tag), 2, 3, 4));
+                Assert.Equal(new[] { "30.00 18.00 6.00 0.00 7.00 42.00", "12.00 0.00 0.00 12.00 0.00 0.00" }, Rows(Grid(f, 2), 0, s => s.EndsWith(inv.Tag), 1, 2, 3, 4, 5, 6));
+                Assert.Equal(new[] { "48.00 12.00 36.00", "12.00 6.00 6.00" }, Rows(Grid(f, 3), 0, s => s.EndsWith(inv.Tag), 1, 2, 3));
                 string money = company[18].ToString(), qty = company[19].ToString();
                 TotalsAreSums(f, 0, "dgv1M", money, 7, 8, 9, 10, 12, 13);
                 TotalsAreSums(f, 0, "dgv1M", qty, 11);
@@ -148,21 +148,21 @@ namespace BrateTix.Tests
             PL.frmInvoiceList f = Open(false);
             try
             {
-                Assert.Equal("01234|01234|AB|P1P2", Search(f, s => { }));
-                Assert.Equal("2|2|B|P2", Search(f, s => s.txtInvoiceNo.Text = inv.Nos[2]));
-                Assert.Equal("2|2|B|P2", Search(f, s => s.txtUser.Text = "nobody", true));
-                Assert.Equal("01|01|A|P1", Search(f, s => { s.chkPeriod.Checked = true; s.dtpDateFrom.Value = inv.Day1.AddDays(-3); s.dtpDateTo.Value = inv.Day1; }));
-                Assert.Equal("234|234|AB|P1P2", Search(f, s => { s.chkDay.Checked = true; s.dtpDate.Value = inv.Day2; }));
-                Assert.Equal("23|23|B|P1P2", Search(f, s => s.txtUser.Text = "B" + inv.Tag));
-                Assert.Equal("023|023|AB|P1P2", Search(f, s => { s.chkPayWay.Checked = true; s.rdbCash.Checked = true; }));
-                Assert.Equal("14|14|A|", Search(f, s => { s.chkPayWay.Checked = true; s.rdbCredit.Checked = true; }));
-                Assert.Equal("012|012|AB|P1P2", Search(f, s => { s.chkSal.Checked = true; s.rdbSale.Checked = true; }));
-                Assert.Equal("34|34|AB|P1", Search(f, s => { s.chkSal.Checked = true; s.rdbReturn.Checked = true; }));
-                Assert.Equal("0|0|A|P1", Search(f, s => { s.chkStatus.Checked = true; s.rdbPost.Checked = true; }));
-                Assert.Equal("1234|1234|AB|P1P2", Search(f, s => { s.chkStatus.Checked = true; s.rdbNotPost.Checked = true; }));
-                Assert.Equal("14|14|A|", Search(f, s => s.txtAccID.Text = "C" + inv.Tag));
-                Assert.Equal("024|024|AB|P1P2", Search(f, s => s.txtPrdID.Text = "I" + inv.Tag));
-                Assert.Equal("4|4|A|", Search(f, s =>
+                Assert.Equal("01234|01234|P1P2|AB", Search(f, s => { }));
+                Assert.Equal("2|2|P2|B", Search(f, s => s.txtInvoiceNo.Text = inv.Nos[2]));
+                Assert.Equal("2|2|P2|B", Search(f, s => s.txtUser.Text = "nobody", true));
+                Assert.Equal("01|01|P1|A", Search(f, s => { s.chkPeriod.Checked = true; s.dtpDateFrom.Value = inv.Day1.AddDays(-3); s.dtpDateTo.Value = inv.Day1; }));
+                Assert.Equal("234|234|P1P2|AB", Search(f, s => { s.chkDay.Checked = true; s.dtpDate.Value = inv.Day2; }));
+                Assert.Equal("23|23|P1P2|B", Search(f, s => s.txtUser.Text = "B" + inv.Tag));
+                Assert.Equal("023|023|P1P2|AB", Search(f, s => { s.chkPayWay.Checked = true; s.rdbCash.Checked = true; }));
+                Assert.Equal("14|14|P1P2|A", Search(f, s => { s.chkPayWay.Checked = true; s.rdbCredit.Checked = true; }));
+                Assert.Equal("012|012|P1P2|AB", Search(f, s => { s.chkSal.Checked = true; s.rdbSale.Checked = true; }));
+                Assert.Equal("34|34|P1P2|AB", Search(f, s => { s.chkSal.Checked = true; s.rdbReturn.Checked = true; }));
+                Assert.Equal("0|0|P1|A", Search(f, s => { s.chkStatus.Checked = true; s.rdbPost.Checked = true; }));
+                Assert.Equal("1234|1234|P1P2|AB", Search(f, s => { s.chkStatus.Checked = true; s.rdbNotPost.Checked = true; }));
+                Assert.Equal("14|14|P1P2|A", Search(f, s => s.txtAccID.Text = "C" + inv.Tag));
+                Assert.Equal("024|024|P1P2|AB", Search(f, s => s.txtPrdID.Text = "I" + inv.Tag));
+                Assert.Equal("4|4|P2|A", Search(f, s =>
                 {
                     s.txtUser.Text = "A" + inv.Tag;
                     s.txtPrdID.Text = "I" + inv.Tag;
@@ -206,8 +206,8 @@ namespace BrateTix.Tests
                 Assert.Equal(0xEF, File.ReadAllBytes(path)[0]);
                 File.Delete(path);
                 Assert.Equal("\"الفواتير\"", csv[0]);
-                Assert.StartsWith("\"الكاشير Cashier\",\"مبيعات نقدية Cash sales\"", csv[1]);
-                Assert.Equal("\"A" + inv.Tag + "\",\"30.00\",\"18.00\",\"0.00\",\"12.00\",\"6.00\",\"36.00\"", csv[2]);
+                Assert.StartsWith("\"حساب الدفع Pay account\",\"مبيعات نقدية Cash sales\"", csv[1]);
+                Assert.Equal("\"P1" + inv.Tag + "\",\"30.00\",\"18.00\",\"6.00\",\"0.00\",\"7.00\",\"42.00\"", csv[2]);
                 Assert.Equal("\"\",\"42.00\",\"18.00\",\"6.00\",\"12.00\",\"7.00\",\"42.00\"", csv[4]);
 
                 tabs.SelectedIndex = 0;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Npgsql;
@@ -47,6 +48,15 @@ INSERT INTO voucher_pay_account (vocher, book, acc_id) SELECT 'POS', id::text, a
             }
         }
 
+        /// <summary>The jobs that CUPS holds for the printer, done or not.</summary>
+        static int Jobs(string printer)
+        {
+            Process lpstat = Process.Start(new ProcessStartInfo("lpstat", "-W all -o " + printer) { RedirectStandardOutput = true, UseShellExecute = false });
+            string jobs = lpstat.StandardOutput.ReadToEnd();
+            lpstat.WaitForExit();
+            return jobs.Split('\n').Count(l => l.StartsWith(printer + "-"));
+        }
+
         static DataRow LastInvoice(string user)
         {
             return new ALTENIX.DL.DataAccessLayer().SelectData(@"SELECT i.invoice_no, i.table_name, i.is_sale, i.is_cash, i.customer_acc, i.pay_acc, i.sub_total, i.tax, i.net_total, i.paid, i.change,
@@ -82,6 +92,8 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
                 Assert.Equal(27m, main.dgvLines.Rows[0].Cells[4].Value);
                 Assert.Equal(4.05m, main.Tax);
                 Assert.Equal(31.05m, main.NetTotal);
+                main.AddLine("2", "قهوة عربية", 8.5m);
+                Assert.Equal(5.33m, main.Tax);
             });
         }
 
@@ -107,6 +119,7 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
                         Forms.Call(f, "btnOk_Click");
                     }, () => Action(main, "Table").PerformClick());
                     Assert.Equal(table, main.TableName);
+                    int jobs = Jobs("PDF");
 
                     UI.WhenShown<PL.frmPosCashPay>(f =>
                     {
@@ -128,6 +141,7 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
                     DataRow inv = LastInvoice(Properties.Settings.Default.CurrentUser);
                     Assert.Equal(new object[] { table, true, true, "", "1102", 13m, 1.95m, 14.95m, 20m, 5.05m, "قهوة عربية 1.000 8.00 8.00; شاي 1.000 5.00 5.00" }, inv.ItemArray.Skip(1));
                     Assert.Equal(1, new ALTENIX.DL.DataAccessLayer().SelectData("SELECT 1 FROM voucher_barcode WHERE voucher = @v", new NpgsqlParameter("@v", "فاتورة نقطة بيع" + inv[0])).Rows.Count);
+                    Assert.Equal(jobs + 1, Jobs("PDF"));
                     Assert.Equal(0, main.dgvLines.Rows.Count);
                     Assert.Equal("", main.TableName);
                 });
@@ -136,6 +150,15 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
             {
                 UI.Sql("DELETE FROM pos_table WHERE name = @t", new NpgsqlParameter("@t", table));
             }
+        }
+
+        [Fact]
+        public void ReceiptIsATaxInvoiceByDefault()
+        {
+            PL.printPOSInvoice print = new PL.printPOSInvoice { PrinerName = "PDF" };
+            print.dataGridView1.Columns.Add("id", "id");
+            print.GoPrint();
+            Assert.Equal("فاتورة ضريبية", print.InvoiceName);
         }
 
         static void AnswerAdministrator(string password, Action show)

@@ -170,6 +170,11 @@ namespace BrateTix.Tests
                     Assert.Equal(section, Forms.Get<FlowLayoutPanel>(f, "GrpPanel").Controls[4].Text);
                     Assert.Contains("T-" + t + ":0", Listed(f));
                     Assert.DoesNotContain(t + "r:0", Listed(f));
+
+                    Select(f, "T-" + t);
+                    Forms.Confirm(true, () => Forms.Call(f, "btnDeleteTable_Click"));
+                    Assert.DoesNotContain("T-" + t + ":0", Listed(f));
+                    Assert.Equal(Convert.ToInt32(POS.getTableCountStatus("").Rows[0][3]), Listed(f).Count);
                 }
             }
             finally
@@ -244,9 +249,11 @@ namespace BrateTix.Tests
                 DataGridView grid = f.DGV_Rpt_priter, options = f.DGV_orderOption;
                 string before = grid.Rows[3].Cells[0].Value.ToString();
                 grid.Rows[2].Cells[0].Value = grid.Rows[3].Cells[0].Value = "R-" + Forms.Unique();
-                options.Rows[6].Cells[0].Value = options.Rows[8].Cells[0].Value = "O-" + Forms.Unique();
                 List<string> refusals = Forms.Messages(() => Forms.Call(f, "btnOk_Click"));
                 Assert.Contains(refusals, m => m.Contains(" مكررة في السطر 3 والسطر-4"));
+                Assert.Equal(before, POS.getAltenixRestPrinterAndReport().Rows[3][0].ToString());
+                options.Rows[6].Cells[0].Value = options.Rows[8].Cells[0].Value = "O-" + Forms.Unique();
+                refusals = Forms.Messages(() => Forms.Call(f, "btnOk_Click"));
                 Assert.Contains(refusals, m => m.StartsWith("نوع الطلب  O-") && m.Contains(" مكرر في السطر 7 والسطر-9"));
                 Assert.Equal(before, POS.getAltenixRestPrinterAndReport().Rows[3][0].ToString());
             }

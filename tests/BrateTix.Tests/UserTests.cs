@@ -87,8 +87,7 @@ namespace BrateTix.Tests
         [Fact]
         public void NewCardWithEveryValueIsSavedAndShownOnReopen()
         {
-            string name = NewName();
-            UI.Sql("INSERT INTO users (user_name) VALUES (@n)", new NpgsqlParameter("@n", name));
+            string name = "cashier";
             string rptDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FastReport");
             Directory.CreateDirectory(rptDir);
             File.WriteAllText(Path.Combine(rptDir, "UserCard.frx"), "<Report/>");
@@ -158,7 +157,7 @@ namespace BrateTix.Tests
             finally
             {
                 f.Close();
-                DropCards(name);
+                UI.Sql("DELETE FROM pos_user WHERE user_name = @n", new NpgsqlParameter("@n", name));
             }
         }
 
@@ -273,13 +272,15 @@ namespace BrateTix.Tests
         }
 
         [Fact]
-        public void DeleteAsksAndIsRefusedForAUserWithInvoices()
+        public void DeleteAsksAndIsRefusedForAUserWithInvoicesAndShowsTheNextCard()
         {
             string a = NewName();
-            int id = AddCard(a);
+            int id = 0;
+            UI.Sql("UPDATE pos_user SET id = 0 WHERE id = @id", new NpgsqlParameter("@id", AddCard(a)));
             PL.frmUser f = Open();
             try
             {
+                Do(f, "btnfirstest_Click");
                 Answer(false, f, "btnDelete_Click");
                 Assert.Equal(1, pos.check_PosUserName_to_update1(a).Rows.Count);
 
@@ -289,7 +290,8 @@ namespace BrateTix.Tests
 
                 Answer(true, f, "btnDelete_Click");
                 Assert.Equal(0, pos.check_PosUserName_to_update1(a).Rows.Count);
-                Assert.NotEqual(a, Text(f, "txtUserName"));
+                Assert.Equal(pos.getBrateTixUser().Rows[0][1].ToString(), Text(f, "txtUserName"));
+                Assert.True(Get<PictureBox>(f, "btnDelete").Enabled);
             }
             finally
             {

@@ -52,7 +52,7 @@ namespace ALTENIX.BL
         /// <summary>The tables of a section: [0] id, [1] name, [2] status (0 free, 1 busy, 2 reserved).</summary>
         public DataTable getBrateTixTableName(string grpID)
         {
-            return DAL.SelectData("SELECT id, name, status FROM pos_table WHERE grp_id::text = @grp ORDER BY id",
+            return DAL.SelectData("SELECT id, name, status FROM pos_table WHERE @grp = '' OR grp_id::text = @grp ORDER BY id",
                 new NpgsqlParameter("@grp", grpID));
         }
 

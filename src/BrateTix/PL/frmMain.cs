@@ -135,7 +135,7 @@ namespace BrateTix.PL
             if (Card != null)
                 decimal.TryParse(Card[3].ToString(), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out percent);
             bool inclusive = Card != null && Convert.ToBoolean(Card[4]);
-            Tax = Math.Round(inclusive ? sum - sum * 100 / (100 + percent) : sum * percent / 100, 2);
+            Tax = Math.Round(inclusive ? sum - sum * 100 / (100 + percent) : sum * percent / 100, 2, MidpointRounding.AwayFromZero);
             SubTotal = inclusive ? sum - Tax : sum;
             NetTotal = SubTotal + Tax;
             lblTotals.Text = string.Format("الاجمالي Total: {0:0.00}   الضريبة Tax: {1:0.00}   الصافي Net: {2:0.00}", SubTotal, Tax, NetTotal);

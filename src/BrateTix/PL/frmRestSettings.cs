@@ -66,7 +66,6 @@ namespace BrateTix.PL
         }
         void chk_table_duplicate1(int colIndex)
         {
-            error = false;
             string c;
             string d;
             for (int i = 0; i < DGV_orderOption.Rows.Count; i++)

@@ -916,7 +916,7 @@ namespace BrateTix.PL
                 try
                 {
                     POSCls.deleteBrateTixUser(Convert.ToString(txtID.Text));
-                    position--;
+                    if (position > 0) position--;
                     this.txtPosition.Text = Convert.ToString(position + 1);
                     if (!(Convert.ToInt32(txtPosition.Text) > 0))
                     {

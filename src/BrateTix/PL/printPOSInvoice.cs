@@ -594,6 +594,8 @@ namespace BrateTix.PL
             printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(PrintDoc_PrintPage);
             printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler(PrintDoc_BeginPrint);
             printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
+            if (!string.IsNullOrEmpty(PrinerName))
+                printDocument1.PrinterSettings.PrinterName = PrinerName;
             printDocument1.Print();
 
         }

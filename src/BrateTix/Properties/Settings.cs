@@ -142,7 +142,7 @@ namespace BrateTix.Properties
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool chkTaxInvoice
         {
             get { return ((bool)(this["chkTaxInvoice"])); }
