@@ -117,14 +117,14 @@ FROM pos_invoice_line l JOIN pos_invoice i ON i.id = l.invoice_id" + InvoiceFilt
         /// <summary>The amounts by payment account: [1]-[6] cash sales, credit sales, cash returns, credit returns, tax, net.</summary>
         public DataTable getBrateTixSummeryAmt(string InvoiceNo, DateTime Date1, DateTime Date2, DateTime Date, string PosUser, bool IsCashPaySel, bool IsCashPay, bool IsSalesel, bool IsSale, bool InvoiceStatusSel, string CashCastID, bool selPeriod, bool selDate, bool Ispodted, string PrdID)
         {
-            return DAL.SelectData(@"SELECT TRIM(i.pay_acc || ' ' || COALESCE(p.acc_name, '')) AS ""حساب الدفع Pay account"",
+            return DAL.SelectData(@"SELECT i.pay_acc AS ""حساب الدفع Pay account"",
   SUM(CASE WHEN i.is_sale AND i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مبيعات نقدية Cash sales"",
   SUM(CASE WHEN i.is_sale AND NOT i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مبيعات آجلة Credit sales"",
   SUM(CASE WHEN NOT i.is_sale AND i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مرتجع نقدي Cash returns"",
   SUM(CASE WHEN NOT i.is_sale AND NOT i.is_cash THEN i.net_total ELSE 0.00 END) AS ""مرتجع آجل Credit returns"",
   SUM(CASE WHEN i.is_sale THEN i.tax ELSE -i.tax END) AS ""الضريبة Tax"",
   SUM(CASE WHEN i.is_sale THEN i.net_total ELSE -i.net_total END) AS ""الصافي Net""
-FROM pos_invoice i LEFT JOIN accounts p ON p.id = i.pay_acc" + InvoiceFilter + " GROUP BY i.pay_acc, p.acc_name ORDER BY i.pay_acc",
+FROM pos_invoice i" + InvoiceFilter + " GROUP BY i.pay_acc ORDER BY i.pay_acc",
                 InvoiceParams(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate, Ispodted, PrdID));
         }
 
