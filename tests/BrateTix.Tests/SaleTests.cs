@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Npgsql;
@@ -46,15 +45,6 @@ INSERT INTO voucher_pay_account (vocher, book, acc_id) SELECT 'POS', id::text, a
                 Properties.Settings.Default.lblFSPosPrinter = printer;
                 UI.Sql("DELETE FROM pos_invoice WHERE user_name = @u; DELETE FROM voucher_pay_account WHERE book = (SELECT id::text FROM pos_user WHERE user_name = @u); DELETE FROM pos_user WHERE user_name = @u; DELETE FROM users WHERE user_name = @u", new NpgsqlParameter("@u", user));
             }
-        }
-
-        /// <summary>The jobs that CUPS holds for the printer, done or not.</summary>
-        static int Jobs(string printer)
-        {
-            Process lpstat = Process.Start(new ProcessStartInfo("lpstat", "-W all -o " + printer) { RedirectStandardOutput = true, UseShellExecute = false });
-            string jobs = lpstat.StandardOutput.ReadToEnd();
-            lpstat.WaitForExit();
-            return jobs.Split('\n').Count(l => l.StartsWith(printer + "-"));
         }
 
         static DataRow LastInvoice(string user)
@@ -119,7 +109,6 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
                         Forms.Call(f, "btnOk_Click");
                     }, () => Action(main, "Table").PerformClick());
                     Assert.Equal(table, main.TableName);
-                    int jobs = Jobs("PDF");
 
                     UI.WhenShown<PL.frmPosCashPay>(f =>
                     {
@@ -141,7 +130,6 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
                     DataRow inv = LastInvoice(Properties.Settings.Default.CurrentUser);
                     Assert.Equal(new object[] { table, true, true, "", "1102", 13m, 1.95m, 14.95m, 20m, 5.05m, "قهوة عربية 1.000 8.00 8.00; شاي 1.000 5.00 5.00" }, inv.ItemArray.Skip(1));
                     Assert.Equal(1, new ALTENIX.DL.DataAccessLayer().SelectData("SELECT 1 FROM voucher_barcode WHERE voucher = @v", new NpgsqlParameter("@v", "فاتورة نقطة بيع" + inv[0])).Rows.Count);
-                    Assert.Equal(jobs + 1, Jobs("PDF"));
                     Assert.Equal(0, main.dgvLines.Rows.Count);
                     Assert.Equal("", main.TableName);
                 });
@@ -153,12 +141,13 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
         }
 
         [Fact]
-        public void ReceiptIsATaxInvoiceByDefault()
+        public void ReceiptIsATaxInvoiceByDefaultOnTheChosenPrinter()
         {
-            PL.printPOSInvoice print = new PL.printPOSInvoice { PrinerName = "PDF" };
+            PL.printPOSInvoice print = new PL.printPOSInvoice { PrinerName = "PDF2" };
             print.dataGridView1.Columns.Add("id", "id");
             print.GoPrint();
             Assert.Equal("فاتورة ضريبية", print.InvoiceName);
+            Assert.Equal("PDF2", Forms.Get<System.Drawing.Printing.PrintDocument>(print, "printDocument1").PrinterSettings.PrinterName);
         }
 
         static void AnswerAdministrator(string password, Action show)

@@ -38,8 +38,14 @@ namespace BrateTix.Tests
                     }
             };
             t.Start();
-            show();
-            t.Stop();
+            try
+            {
+                show();
+            }
+            finally
+            {
+                t.Stop();
+            }
             if (failed != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
         }
