@@ -85,6 +85,15 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
                 main.AddLine("2", "قهوة عربية", 8.5m);
                 Assert.Equal(5.33m, main.Tax);
             });
+            using (PL.frmPosSelectPriceQty f = new PL.frmPosSelectPriceQty { AlloweMinse = true })
+            {
+                f.txtQtyPrice.Text = "12";
+                Forms.Call(f, "roundButton13_Click");
+                Assert.Equal("-12", f.txtQtyPrice.Text);
+                f.txtQtyPrice.Text = "4a";
+                Forms.Call(f, "roundButton13_Click");
+                Assert.Equal("", f.txtQtyPrice.Text);
+            }
         }
 
         [Fact]
@@ -141,11 +150,20 @@ FROM pos_invoice i WHERE i.user_name = @u ORDER BY i.id DESC LIMIT 1", new Npgsq
         }
 
         [Fact]
-        public void ReceiptIsATaxInvoiceByDefaultOnTheChosenPrinter()
+        public void ReceiptIsATaxInvoiceByDefaultOnTheChosenPrinterAndPrintsWithoutAStoredLogo()
         {
             PL.printPOSInvoice print = new PL.printPOSInvoice { PrinerName = "PDF2" };
             print.dataGridView1.Columns.Add("id", "id");
-            print.GoPrint();
+            bool logo = Properties.Settings.Default.chkLogo;
+            Properties.Settings.Default.chkLogo = true;
+            try
+            {
+                print.GoPrint();
+            }
+            finally
+            {
+                Properties.Settings.Default.chkLogo = logo;
+            }
             Assert.Equal("فاتورة ضريبية", print.InvoiceName);
             Assert.Equal("PDF2", Forms.Get<System.Drawing.Printing.PrintDocument>(print, "printDocument1").PrinterSettings.PrinterName);
         }

@@ -103,6 +103,7 @@ namespace BrateTix.PL
 
         private void roundButton13_Click(object sender, EventArgs e)
         {
+            chk_numiric(txtQtyPrice);
             if (txtQtyPrice.Text != string.Empty)
             {
                 // Negates the shown value, so "12" becomes "-12" and pressing again gives "12".

@@ -438,17 +438,17 @@ namespace BrateTix.PL
             catch { }
             try
             {
-                if (System.IO.File.Exists(@"FSDLL.zip"))
+                if (System.IO.File.Exists(AppDomain.CurrentDomain.BaseDirectory + "FSDLL.zip"))
                 {
-                    System.IO.File.Delete(@"FSDLL.zip");
+                    System.IO.File.Delete(AppDomain.CurrentDomain.BaseDirectory + "FSDLL.zip");
                 }
             }
             catch { }
             try
             {
-                if (System.IO.File.Exists(@"FastReport.zip"))
+                if (System.IO.File.Exists(AppDomain.CurrentDomain.BaseDirectory + "FastReport.zip"))
                 {
-                    System.IO.File.Delete(@"FastReport.zip");
+                    System.IO.File.Delete(AppDomain.CurrentDomain.BaseDirectory + "FastReport.zip");
                 }
             }
             catch { }
@@ -518,9 +518,9 @@ namespace BrateTix.PL
             }
             try
             {
-                if (System.IO.File.Exists(@"FastReport.zip"))
+                if (System.IO.File.Exists(AppDomain.CurrentDomain.BaseDirectory + "FastReport.zip"))
                 {
-                    System.IO.File.Delete(@"FastReport.zip");
+                    System.IO.File.Delete(AppDomain.CurrentDomain.BaseDirectory + "FastReport.zip");
                 }
             }
             catch { }

@@ -284,9 +284,9 @@ namespace BrateTix.PL
             // Draw the content.
             //logo
             Boolean chkLogoo = BrateTix.Properties.Settings.Default.chkLogo;
-            if (chkLogoo)
+            if (chkLogoo && result != null)
             {
-                myLoc = new RectangleF(Bounds.Width / 2 - Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoHigh) / 2, Bounds.Y, Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoHigh), Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth));
+                myLoc = new RectangleF(Bounds.Width / 2 - Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth) / 2, Bounds.Y, Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth), Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoHigh));
 
                 e.Graphics.DrawImage(result, myLoc);
 
@@ -294,7 +294,10 @@ namespace BrateTix.PL
             }
 
             if (result != null)
+            {
                 result.Dispose();
+                result = null;
+            }
 
             //Co name
             e.Graphics.DrawString(CoName, txtHeadrFont, sbrush, marginBounds, sf);
