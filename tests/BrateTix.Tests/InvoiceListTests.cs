@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Npgsql;
@@ -220,6 +221,22 @@ namespace BrateTix.Tests
                 Forms.Call(f, "btnReload1_Click");
                 UI.Sql("UPDATE pos_invoice SET posted = false WHERE id = @id", new NpgsqlParameter("@id", inv.Ids[1]));
                 Assert.Equal(new[] { "مرحلة", "مرحلة", "غير مرحلة" }, Rows(Grid(f, 0), 0, s => true, 15).Take(3));
+
+                string connection = Properties.Settings.Default.ConnectionString;
+                Timer hung = new Timer { Interval = 10000 };
+                hung.Tick += (s, e) => { hung.Stop(); ALTENIX.PL.frmLoading.get_frmLoading.Close(); };
+                Properties.Settings.Default["ConnectionString"] = "Host=127.0.0.1;Port=1;Database=none";
+                hung.Start();
+                try
+                {
+                    List<string> failed = Forms.Messages(() => f.GetType().GetMethod("call_load_table", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
+                    Assert.StartsWith("تعذر تحميل الفواتير\n", failed.Single());
+                }
+                finally
+                {
+                    hung.Stop();
+                    Properties.Settings.Default["ConnectionString"] = connection;
+                }
 
                 tabs.SelectedIndex = 1;
                 Forms.Call(f, "DGV_voucher1_ColumnHeaderMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));

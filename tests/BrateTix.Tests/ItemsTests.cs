@@ -79,6 +79,9 @@ namespace BrateTix.Tests
                     Assert.Equal(1, search.enable_replace);
                     search.Close();
 
+                    f.DGV_voucher.SelectAll();
+                    Forms.Confirm(true, () => Forms.Call(f, "btnRemoveTable_Click"));
+                    Assert.Equal(1, f.DGV_voucher.Rows.Count);
                     Forms.Call(f, "btnCancel_Click");
                 }
                 Assert.Equal("3:", Stored(kept));

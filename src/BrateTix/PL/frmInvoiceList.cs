@@ -123,8 +123,17 @@ namespace BrateTix.PL
             System.ComponentModel.BackgroundWorker worker = null;
             worker = new System.ComponentModel.BackgroundWorker();
             worker.DoWork += new System.ComponentModel.DoWorkEventHandler(worker_DoWork);
+            Exception error = null;
+            worker.RunWorkerCompleted += (s, e) => { error = e.Error; if (error != null) ALTENIX.PL.frmLoading.get_frmLoading.Close(); };
             worker.RunWorkerAsync();
             ALTENIX.PL.frmLoading.get_frmLoading.ShowDialog();
+            if (error != null)
+            {
+                ALTENIX.PL.frmOK.get_Ok.lblText.Text = "تعذر تحميل الفواتير\n" + error.Message;
+                ALTENIX.PL.frmOK.get_Ok.lblText.ForeColor = System.Drawing.Color.Red;
+                ALTENIX.PL.frmOK.get_Ok.lblText.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+                ALTENIX.PL.frmOK.get_Ok.ShowDialog();
+            }
 
         }
         public void worker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -314,6 +323,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                     e.Handled = true;
                     drawBrush.Dispose();
+                    stringFont.Dispose();
                 }
             }
             for (int colJ = 0; colJ < DGV_voucher.RowCount - 1; colJ++)
@@ -326,6 +336,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
                     e.Handled = true;
                     bullets.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -346,7 +357,11 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
                 bullets.Dispose();
+                stringFont.Dispose();
             }
+            borderpen.Dispose();
+            format.Dispose();
+            drawBrush.Dispose();
         }
         private void DGV_voucher_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
@@ -389,6 +404,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                     e.Handled = true;
                     drawBrush.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -402,6 +418,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
                     e.Handled = true;
                     bullets.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -417,7 +434,11 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
                 bullets.Dispose();
+                stringFont.Dispose();
             }
+            borderpen.Dispose();
+            format.Dispose();
+            drawBrush.Dispose();
         }
 
         private void DGV_voucher2_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -447,6 +468,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                     e.Handled = true;
                     drawBrush.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -460,6 +482,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
                     e.Handled = true;
                     bullets.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -479,7 +502,11 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
                 bullets.Dispose();
+                stringFont.Dispose();
             }
+            borderpen.Dispose();
+            format.Dispose();
+            drawBrush.Dispose();
         }
 
         private void DGV_voucher3_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -509,6 +536,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                     e.Handled = true;
                     drawBrush.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -522,6 +550,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
                     e.Handled = true;
                     bullets.Dispose();
+                    stringFont.Dispose();
                 }
             }
 
@@ -534,8 +563,12 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
                 bullets.Dispose();
+                stringFont.Dispose();
 
             }
+            borderpen.Dispose();
+            format.Dispose();
+            drawBrush.Dispose();
         }
         //*******************************[ End ( Header & RowHeader Draw Paint )]*******************************************
         #endregion Cell Paint

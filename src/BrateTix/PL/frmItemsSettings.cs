@@ -104,7 +104,7 @@ namespace BrateTix.PL
             btn.ShowDialog();
             if (btn.select == 1)
             {
-                for (int i = 0; i < DGV_voucher.Rows.Count; i++)
+                for (int i = 0; i < DGV_voucher.Rows.Count - 1; i++)
                 {
                     if (DGV_voucher.Rows[i].Selected)
                         POS.setPOSPrdGrpID(DGV_voucher.Rows[i].Cells[1].FormattedValue.ToString(), GrpID, DGV_voucher.Rows[i].Cells[4].FormattedValue.ToString());
@@ -178,6 +178,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(p, x, y, width, height);
                     e.Handled = true;
                     brush.Dispose();
+                    fontHeader.Dispose();
                 }
             }
             for (int i = 0; i < DGV_voucher.RowCount - 1; i++)
@@ -190,6 +191,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((i + 1).ToString(), fontHeader, brush1, e.CellBounds, format);
                     e.Handled = true;
                     brush1.Dispose();
+                    fontHeader.Dispose();
                 }
             }
             if (e.RowIndex == DGV_voucher.Rows.Count - 1)
@@ -200,7 +202,11 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(p, x, y, width, height);
                 e.Handled = true;
                 brush1.Dispose();
+                fontHeader.Dispose();
             }
+            p.Dispose();
+            format.Dispose();
+            brush.Dispose();
         }
 
         private void DGV_voucher_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)

@@ -89,6 +89,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(pen, startX, startY, iWidth, iHeight);
                     e.Handled = true;
                     solidBlackBrush.Dispose();
+                    fontNew.Dispose();
                 }
             }
 
@@ -106,6 +107,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((j + 1).ToString(), fontNew, solidBlackBrush1, e.CellBounds, strFormat);
                     e.Handled = true;
                     solidBlackBrush1.Dispose();
+                    fontNew.Dispose();
                 }
             }
             // Every cell of the blank last row, including its row header, gets only the background
@@ -118,10 +120,14 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(pen, startX, startY, iWidth, iHeight);
                 e.Handled = true;
                 solidBlackBrush1.Dispose();
+                fontNew.Dispose();
             }
 
 
 
+            pen.Dispose();
+            strFormat.Dispose();
+            solidBlackBrush.Dispose();
         }
 
         private void btnOk_Click(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace BrateTix.PL
             string c;
             string d;
             for (int i = 0; i < DGV_Rpt_priter.Rows.Count; i++)
-                for (int j = 0; j < DGV_Rpt_priter.Rows.Count; j++)
+                for (int j = i + 1; j < DGV_Rpt_priter.Rows.Count; j++)
                 {
                     c = DGV_Rpt_priter.Rows[i].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
                     d = DGV_Rpt_priter.Rows[j].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
@@ -69,7 +69,7 @@ namespace BrateTix.PL
             string c;
             string d;
             for (int i = 0; i < DGV_orderOption.Rows.Count; i++)
-                for (int j = 0; j < DGV_orderOption.Rows.Count; j++)
+                for (int j = i + 1; j < DGV_orderOption.Rows.Count; j++)
                 {
                     c = DGV_orderOption.Rows[i].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
                     d = DGV_orderOption.Rows[j].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
@@ -153,6 +153,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
                     e.Handled = true;
                     b.Dispose();
+                    font.Dispose();
                 }
             }
             for (int i = 0; i < DGV_Rpt_priter.RowCount - 1; i++)
@@ -165,6 +166,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((i + 1).ToString(), font, myBrushh, e.CellBounds, f);
                     e.Handled = true;
                     myBrushh.Dispose();                
+                    font.Dispose();
                 }
             }
             if (e.RowIndex == this.DGV_Rpt_priter.Rows.Count - 1)
@@ -175,7 +177,11 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
                 e.Handled = true;
                 myBrushh.Dispose();
+                font.Dispose();
             }
+            gridLine.Dispose();
+            f.Dispose();
+            b.Dispose();
         }
 
         private void DGV_voucher_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -268,6 +274,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
                     e.Handled = true;
                     b.Dispose();
+                    font.Dispose();
                 }
             }
             for (int i = 0; i < DGV_orderOption.RowCount - 1; i++)
@@ -280,6 +287,7 @@ namespace BrateTix.PL
                     e.Graphics.DrawString((i + 1).ToString(), font, myBrushh, e.CellBounds, f);
                     e.Handled = true;
                     myBrushh.Dispose();
+                    font.Dispose();
                 }
             }
             if (e.RowIndex == this.DGV_orderOption.Rows.Count - 1)
@@ -290,7 +298,11 @@ namespace BrateTix.PL
                 e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
                 e.Handled = true;
                 myBrushh.Dispose();
+                font.Dispose();
             }
+            gridLine.Dispose();
+            f.Dispose();
+            b.Dispose();
         }
 
         private void ConRptDatatable(DataTable FSDT)

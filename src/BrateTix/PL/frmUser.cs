@@ -143,6 +143,7 @@ namespace BrateTix.PL
                 Item_orgin = s.dataGridView1.CurrentRow.Cells[0].FormattedValue.ToString();
                 btnOrgin.Text = s.dataGridView1.CurrentRow.Cells[1].FormattedValue.ToString();
             }
+            s.Dispose();
         }
 
         private void btnTaxType_Click(object sender, EventArgs e)
@@ -151,6 +152,7 @@ namespace BrateTix.PL
             s.ShowDialog();
             if (s.select == 1)
                 btnTaxType.Text = s.dataGridView1.CurrentRow.Cells[0].FormattedValue.ToString();
+            s.Dispose();
         }
 
         private void  btnSearchRpt_Click(object sender, EventArgs e)
@@ -167,6 +169,7 @@ namespace BrateTix.PL
             {
 
             }
+            s.Dispose();
         }
 
         private void btnRptPrinter_Click(object sender, EventArgs e)
@@ -175,6 +178,7 @@ namespace BrateTix.PL
             s.ShowDialog();
             if (s.select == 1)
                 lblRptPrinter.Text = s.cboLocalPrinters.Text;
+            s.Dispose();
         }
 
         void write()
@@ -474,6 +478,7 @@ namespace BrateTix.PL
             frmList.ShowDialog();
             if (frmList.select == 1)
                 txtUserName.Text = frmList.dataGridView1.CurrentRow.Cells[0].FormattedValue.ToString();
+            frmList.Dispose();
         }
 
         void getAccKey(TextBox txtAccID, TextBox txtAccName)
@@ -846,6 +851,7 @@ namespace BrateTix.PL
             frm.Book = txtID.Text;
             
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void txtUserName_TextChanged(object sender, EventArgs e)

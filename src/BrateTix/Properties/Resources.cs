@@ -19,9 +19,12 @@ namespace BrateTix.Properties
             }
         }
 
+        private static global::System.Drawing.Bitmap coluomBackGround;
+
+        /// <summary>One picture for every grid painter, read once: each cell paint draws it.</summary>
         internal static global::System.Drawing.Bitmap ColuomBackGround
         {
-            get { return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("ColuomBackGround"))); }
+            get { return coluomBackGround ?? (coluomBackGround = (global::System.Drawing.Bitmap)ResourceManager.GetObject("ColuomBackGround")); }
         }
 
         internal static global::System.Drawing.Bitmap Exit
