@@ -299,7 +299,7 @@ namespace BrateTix.Tests
                     Forms.Answer(d => d.Name == "ReportDesigner", d => { designer = d.Text; d.Close(); }, () => Forms.Call(f, "btnDesgin2_Click"));
                     Assert.Equal("Report designer - " + name + ".frx", designer);
 
-                    Forms.Call(f, "DGV_voucher_ColumnHeaderMouseDoubleClick", grid, new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                    Forms.Call(f, "DGV_Rpt_priter_ColumnHeaderMouseDoubleClick", grid, new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                     ALTENIX.frmColumnsSearch search = (ALTENIX.frmColumnsSearch)Application.OpenForms["frmColumnsSearch"];
                     Assert.Same(grid, search.dgv);
                     Assert.Equal(1, search.col);

@@ -83,7 +83,7 @@ namespace BrateTix.PL
         /// that has lost focus holds a number Convert.ToInt32 can read. Example: "1a" becomes "20",
         /// while "-5" stays as it is.
         /// </summary>
-        private void chk_LogoInt(TextBox txt)
+        private void chk_MarginInt(TextBox txt)
         {
             int k;
             bool kk = int.TryParse(txt.Text, out k);
@@ -92,22 +92,22 @@ namespace BrateTix.PL
 
         private void txtTop_Leave(object sender, EventArgs e)
         {
-            chk_LogoInt(txtTop);
+            chk_MarginInt(txtTop);
         }
 
         private void txtBatom_Leave(object sender, EventArgs e)
         {
-            chk_LogoInt(txtBatom);
+            chk_MarginInt(txtBatom);
         }
 
         private void txtRight_Leave(object sender, EventArgs e)
         {
-            chk_LogoInt(txtRight);
+            chk_MarginInt(txtRight);
         }
 
         private void txtLeft_Leave(object sender, EventArgs e)
         {
-            chk_LogoInt(txtLeft);
+            chk_MarginInt(txtLeft);
         }
     }
 }

@@ -137,8 +137,8 @@ namespace BrateTix.PL
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Load += new EventHandler(this.frmInoceHungedList_Load);
-            this.KeyDown += new KeyEventHandler(this.frmInoceHungedList_KeyDown);
+            this.Load += new EventHandler(this.frmResTableList_Load);
+            this.KeyDown += new KeyEventHandler(this.frmResTableList_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.DGV_voucher)).EndInit();
             this.ResumeLayout(false);
 

@@ -30,7 +30,7 @@ namespace BrateTix.PL
             typeof(Control).GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this.DGV_voucher, true, null);
         }
 
-        private void frmInoceHungedList_Load(object sender, EventArgs e)
+        private void frmResTableList_Load(object sender, EventArgs e)
         {
             this.BringToFront();
             this.Focus();
@@ -49,7 +49,7 @@ namespace BrateTix.PL
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
         }
 
-        private void frmInoceHungedList_KeyDown(object sender, KeyEventArgs e)
+        private void frmResTableList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) this.Close();
         }

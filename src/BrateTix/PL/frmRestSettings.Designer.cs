@@ -114,8 +114,8 @@ namespace BrateTix.PL
             this.DGV_Rpt_priter.Size = new System.Drawing.Size(434, 422);
             this.DGV_Rpt_priter.TabIndex = 217;
             this.DGV_Rpt_priter.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Rpt_priter_CellDoubleClick);
-            this.DGV_Rpt_priter.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_voucher_CellPainting);
-            this.DGV_Rpt_priter.ColumnHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DGV_voucher_ColumnHeaderMouseDoubleClick);
+            this.DGV_Rpt_priter.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_Rpt_priter_CellPainting);
+            this.DGV_Rpt_priter.ColumnHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DGV_Rpt_priter_ColumnHeaderMouseDoubleClick);
             // 
             // panel2
             // 

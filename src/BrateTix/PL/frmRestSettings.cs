@@ -124,7 +124,7 @@ namespace BrateTix.PL
             }
         }
 
-        private void DGV_voucher_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        private void DGV_Rpt_priter_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (DGV_Rpt_priter == null)
                 return;
@@ -184,7 +184,7 @@ namespace BrateTix.PL
             b.Dispose();
         }
 
-        private void DGV_voucher_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void DGV_Rpt_priter_ColumnHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex == -1)
             {

@@ -176,14 +176,14 @@ namespace BrateTix.PL
             this.toolStripLabel1.Name = "toolStripLabel1";
             this.toolStripLabel1.Size = new System.Drawing.Size(29, 22);
             this.toolStripLabel1.Text = "بحث";
-            this.toolStripLabel1.TextChanged += new System.EventHandler(this.toolStripLabel1_TextChanged);
+            this.toolStripLabel1.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // txtSearch
             // 
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.Size = new System.Drawing.Size(100, 25);
             this.txtSearch.TextBox.MinimumSize = this.txtSearch.Size;
-            this.txtSearch.TextChanged += new System.EventHandler(this.toolStripLabel1_TextChanged);
+            this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             // 
             // lblSecName
             // 

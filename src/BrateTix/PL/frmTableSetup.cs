@@ -243,7 +243,7 @@ namespace BrateTix.PL
             #endregion
         }
 
-        private void toolStripLabel1_TextChanged(object sender, EventArgs e)
+        private void txtSearch_TextChanged(object sender, EventArgs e)
         {
             SearchTableTable();
         }
