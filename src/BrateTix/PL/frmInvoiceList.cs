@@ -326,16 +326,16 @@ namespace BrateTix.PL
                     stringFont.Dispose();
                 }
             }
-            for (int colJ = 0; colJ < DGV_voucher.RowCount - 1; colJ++)
+            for (int row = 0; row < DGV_voucher.RowCount - 1; row++)
             {
-                if (e.RowIndex == colJ && e.ColumnIndex == -1)
+                if (e.RowIndex == row && e.ColumnIndex == -1)
                 {
                     System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                    System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                    System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                     e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
-                    e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
+                    e.Graphics.DrawString((row + 1).ToString(), stringFont, textBrush, e.CellBounds, format);
                     e.Handled = true;
-                    bullets.Dispose();
+                    textBrush.Dispose();
                     stringFont.Dispose();
                 }
             }
@@ -343,20 +343,20 @@ namespace BrateTix.PL
             if (e.RowIndex == DGV_voucher.Rows.Count - 1)
             {
                 System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                 e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
 
-                if (e.ColumnIndex == 7) e.Graphics.DrawString(dgv1M7, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 8) e.Graphics.DrawString(dgv1M8, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 9) e.Graphics.DrawString(dgv1M9, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 10) e.Graphics.DrawString(dgv1M10, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 11) e.Graphics.DrawString(dgv1M11, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 12) e.Graphics.DrawString(dgv1M12, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 13) e.Graphics.DrawString(dgv1M13, stringFont, bullets, rectf, format);
+                if (e.ColumnIndex == 7) e.Graphics.DrawString(dgv1M7, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 8) e.Graphics.DrawString(dgv1M8, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 9) e.Graphics.DrawString(dgv1M9, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 10) e.Graphics.DrawString(dgv1M10, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 11) e.Graphics.DrawString(dgv1M11, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 12) e.Graphics.DrawString(dgv1M12, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 13) e.Graphics.DrawString(dgv1M13, stringFont, textBrush, rectf, format);
 
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
-                bullets.Dispose();
+                textBrush.Dispose();
                 stringFont.Dispose();
             }
             borderpen.Dispose();
@@ -408,16 +408,16 @@ namespace BrateTix.PL
                 }
             }
 
-            for (int colJ = 0; colJ < DGV_voucher1.RowCount - 1; colJ++)
+            for (int row = 0; row < DGV_voucher1.RowCount - 1; row++)
             {
-                if (e.RowIndex == colJ && e.ColumnIndex == -1)
+                if (e.RowIndex == row && e.ColumnIndex == -1)
                 {
                     System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                    System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                    System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                     e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
-                    e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
+                    e.Graphics.DrawString((row + 1).ToString(), stringFont, textBrush, e.CellBounds, format);
                     e.Handled = true;
-                    bullets.Dispose();
+                    textBrush.Dispose();
                     stringFont.Dispose();
                 }
             }
@@ -425,15 +425,15 @@ namespace BrateTix.PL
             if (e.RowIndex == DGV_voucher1.Rows.Count - 1)
             {
                 System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                 e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
 
-                if (e.ColumnIndex == 2) e.Graphics.DrawString(dgv2M2, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 4) e.Graphics.DrawString(dgv2M4, stringFont, bullets, rectf, format);
+                if (e.ColumnIndex == 2) e.Graphics.DrawString(dgv2M2, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 4) e.Graphics.DrawString(dgv2M4, stringFont, textBrush, rectf, format);
 
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
-                bullets.Dispose();
+                textBrush.Dispose();
                 stringFont.Dispose();
             }
             borderpen.Dispose();
@@ -472,16 +472,16 @@ namespace BrateTix.PL
                 }
             }
 
-            for (int colJ = 0; colJ < DGV_voucher2.RowCount - 1; colJ++)
+            for (int row = 0; row < DGV_voucher2.RowCount - 1; row++)
             {
-                if (e.RowIndex == colJ && e.ColumnIndex == -1)
+                if (e.RowIndex == row && e.ColumnIndex == -1)
                 {
                     System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                    System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                    System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                     e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
-                    e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
+                    e.Graphics.DrawString((row + 1).ToString(), stringFont, textBrush, e.CellBounds, format);
                     e.Handled = true;
-                    bullets.Dispose();
+                    textBrush.Dispose();
                     stringFont.Dispose();
                 }
             }
@@ -489,19 +489,19 @@ namespace BrateTix.PL
             if (e.RowIndex == DGV_voucher2.Rows.Count - 1)
             {
                 System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                 e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
 
-                if (e.ColumnIndex == 1) e.Graphics.DrawString(dgv3M1, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 2) e.Graphics.DrawString(dgv3M2, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 3) e.Graphics.DrawString(dgv3M3, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 4) e.Graphics.DrawString(dgv3M4, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 5) e.Graphics.DrawString(dgv3M5, stringFont, bullets, rectf, format);
-                if (e.ColumnIndex == 6) e.Graphics.DrawString(dgv3M6, stringFont, bullets, rectf, format);
+                if (e.ColumnIndex == 1) e.Graphics.DrawString(dgv3M1, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 2) e.Graphics.DrawString(dgv3M2, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 3) e.Graphics.DrawString(dgv3M3, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 4) e.Graphics.DrawString(dgv3M4, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 5) e.Graphics.DrawString(dgv3M5, stringFont, textBrush, rectf, format);
+                if (e.ColumnIndex == 6) e.Graphics.DrawString(dgv3M6, stringFont, textBrush, rectf, format);
 
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
-                bullets.Dispose();
+                textBrush.Dispose();
                 stringFont.Dispose();
             }
             borderpen.Dispose();
@@ -540,16 +540,16 @@ namespace BrateTix.PL
                 }
             }
 
-            for (int colJ = 0; colJ < DGV_voucher3.RowCount - 1; colJ++)
+            for (int row = 0; row < DGV_voucher3.RowCount - 1; row++)
             {
-                if (e.RowIndex == colJ && e.ColumnIndex == -1)
+                if (e.RowIndex == row && e.ColumnIndex == -1)
                 {
                     System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                    System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                    System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                     e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
-                    e.Graphics.DrawString((colJ + 1).ToString(), stringFont, bullets, e.CellBounds, format);
+                    e.Graphics.DrawString((row + 1).ToString(), stringFont, textBrush, e.CellBounds, format);
                     e.Handled = true;
-                    bullets.Dispose();
+                    textBrush.Dispose();
                     stringFont.Dispose();
                 }
             }
@@ -557,12 +557,12 @@ namespace BrateTix.PL
             if (e.RowIndex == DGV_voucher3.Rows.Count - 1)
             {
                 System.Drawing.Font stringFont = new System.Drawing.Font("Times New Roman", 11, FontStyle.Bold, GraphicsUnit.Point);
-                System.Drawing.SolidBrush bullets = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
+                System.Drawing.SolidBrush textBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
                 e.Graphics.DrawImage(Properties.Resources.ColuomBackGround, e.CellBounds);
 
                 e.Graphics.DrawRectangle(borderpen, CellX, CellY, CellWidth, CellHeight);
                 e.Handled = true;
-                bullets.Dispose();
+                textBrush.Dispose();
                 stringFont.Dispose();
 
             }

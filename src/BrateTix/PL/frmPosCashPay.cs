@@ -211,14 +211,14 @@ namespace BrateTix.PL
             // Column 6 of the current user's first permission row decides credit sales; with no
             // row the flag stays false.
             dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
-            Boolean chang = false;
+            Boolean allowed = false;
             if (dt.Rows.Count > 0)
-                chang = Convert.ToBoolean(dt.Rows[0][6].ToString());
+                allowed = Convert.ToBoolean(dt.Rows[0][6].ToString());
             //------مدير النظام------
             if (pos.IsSuperUser())
-                chang = true;
+                allowed = true;
             //----------------------
-            if (!chang)
+            if (!allowed)
             {
                 // Without the permission and without super-user status, pos.superUser() decides;
                 // when it returns false nothing changes and the dialog stays open.
@@ -264,15 +264,15 @@ namespace BrateTix.PL
             Cursor.Current = Cursors.WaitCursor;
             DataTable dt = new DataTable();
             dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
-            Boolean chang = false;
+            Boolean allowed = false;
             // Returns read permission column 5, shared by cash and credit returns.
             if (dt.Rows.Count > 0)
-                chang = Convert.ToBoolean(dt.Rows[0][5].ToString());
+                allowed = Convert.ToBoolean(dt.Rows[0][5].ToString());
             //------مدير النظام------
             if (pos.IsSuperUser())
-                chang = true;
+                allowed = true;
             //----------------------
-            if (!chang)
+            if (!allowed)
             {
                 if (!pos.superUser())
                 {
@@ -316,15 +316,15 @@ namespace BrateTix.PL
             Cursor.Current = Cursors.WaitCursor;
             DataTable dt = new DataTable();
             dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
-            Boolean chang = false;
+            Boolean allowed = false;
             // Uses the same column 5 flag as a cash return.
             if (dt.Rows.Count > 0)
-                chang = Convert.ToBoolean(dt.Rows[0][5].ToString());
+                allowed = Convert.ToBoolean(dt.Rows[0][5].ToString());
             //------مدير النظام------
             if (pos.IsSuperUser())
-                chang = true;
+                allowed = true;
             //----------------------
-            if (!chang)
+            if (!allowed)
             {
                 if (!pos.superUser())
                 {

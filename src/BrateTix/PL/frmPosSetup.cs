@@ -166,8 +166,8 @@ namespace BrateTix.PL
         private void chk_numiric(TextBox txt)
         {
             int num;
-            bool newBollean = int.TryParse(txt.Text, out num);
-            if (newBollean == false)
+            bool isInt = int.TryParse(txt.Text, out num);
+            if (isInt == false)
                 txt.Text = "27";
         }
         private void txt27_1_Leave(object sender, EventArgs e)
@@ -229,8 +229,8 @@ namespace BrateTix.PL
         private void chk_LogoInt(TextBox txt)
         {
             int num;
-            bool newBollean = int.TryParse(txt.Text, out num);
-            if (newBollean == false)
+            bool isInt = int.TryParse(txt.Text, out num);
+            if (isInt == false)
                 txt.Text = "100";
         }
         private void txtLogoHigh_Leave(object sender, EventArgs e)

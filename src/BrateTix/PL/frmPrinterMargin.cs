@@ -85,9 +85,9 @@ namespace BrateTix.PL
         /// </summary>
         private void chk_MarginInt(TextBox txt)
         {
-            int k;
-            bool kk = int.TryParse(txt.Text, out k);
-            if (kk == false) txt.Text = "20";
+            int margin;
+            bool isInt = int.TryParse(txt.Text, out margin);
+            if (isInt == false) txt.Text = "20";
         }
 
         private void txtTop_Leave(object sender, EventArgs e)

@@ -26,7 +26,7 @@ namespace BrateTix.PL
 
         private Image Linearimg;              // BarCode Image
         private PageSettings page;          // Default Page Settings
-        private Image result;               // Logo Image
+        private Image logoImage;            // Logo Image
 
         private int HeaderHeight = 0;
 
@@ -118,11 +118,11 @@ namespace BrateTix.PL
                     if (File.Exists("logo.png"))
                         File.Delete("logo.png");
 
-                    Byte[] rewards;
+                    Byte[] logoBytes;
                     if (!(gen.logo.Rows[0][0] is DBNull))
                     {
-                        rewards = (byte[])gen.logo.Rows[0][0];
-                        MemoryStream mstrm = new MemoryStream(rewards);
+                        logoBytes = (byte[])gen.logo.Rows[0][0];
+                        MemoryStream mstrm = new MemoryStream(logoBytes);
                         FileStream FS = new FileStream("logo.png", FileMode.Create, FileAccess.Write);
                         mstrm.WriteTo(FS);
                         FS.Close();
@@ -135,11 +135,11 @@ namespace BrateTix.PL
                     System.IO.FileStream fs = new System.IO.FileStream("logo.png", System.IO.FileMode.Open,
                                                    System.IO.FileAccess.Read);
 
-                    Byte[] VSPic = new Byte[totalBytes];
+                    Byte[] fileBytes = new Byte[totalBytes];
 
                     try
                     {
-                        fs.Read(VSPic, 0, System.Convert.ToInt32(totalBytes));
+                        fs.Read(fileBytes, 0, System.Convert.ToInt32(totalBytes));
                     }
                     finally
                     {
@@ -147,13 +147,13 @@ namespace BrateTix.PL
                         fs.Dispose();
                     }
 
-                    MemoryStream _fs = new MemoryStream();
+                    MemoryStream logoStream = new MemoryStream();
 
-                    _fs.Write(VSPic, 0, (int)totalBytes);
+                    logoStream.Write(fileBytes, 0, (int)totalBytes);
 
-                    result = new Bitmap(_fs);
+                    logoImage = new Bitmap(logoStream);
 
-                    _fs.Close();
+                    logoStream.Close();
 
                 }
 
@@ -168,16 +168,16 @@ namespace BrateTix.PL
                 BarcodeCode = gen.generateVoucherBarcode("فاتورة نقطة بيع" + InvoiceNo).Rows[0][0].ToString();
                 if (BarcodeCode.Length == 12)
                 {
-                    Barcode Barcode2 = new Barcode();
-                    Barcode2.EncodedType = BarcodeLib.TYPE.CODE39;
-                    Barcode2.Height = 50;
-                    Barcode2.BackColor = System.Drawing.Color.White;
-                    Barcode2.ForeColor = System.Drawing.Color.Black;
-                    Barcode2.IncludeLabel = false;
-                    Barcode2.LabelFont = new Font("Times New Roman", 10, FontStyle.Bold, GraphicsUnit.Point);
-                    Barcode2.AlternateLabel = BarcodeCode;
-                    Barcode2.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
-                    Linearimg = Barcode2.Encode(BarcodeLib.TYPE.CODE39, BarcodeCode);
+                    Barcode barcode = new Barcode();
+                    barcode.EncodedType = BarcodeLib.TYPE.CODE39;
+                    barcode.Height = 50;
+                    barcode.BackColor = System.Drawing.Color.White;
+                    barcode.ForeColor = System.Drawing.Color.Black;
+                    barcode.IncludeLabel = false;
+                    barcode.LabelFont = new Font("Times New Roman", 10, FontStyle.Bold, GraphicsUnit.Point);
+                    barcode.AlternateLabel = BarcodeCode;
+                    barcode.LabelPosition = BarcodeLib.LabelPositions.BOTTOMCENTER;
+                    Linearimg = barcode.Encode(BarcodeLib.TYPE.CODE39, BarcodeCode);
                 }
             }
             catch
@@ -284,19 +284,19 @@ namespace BrateTix.PL
             // Draw the content.
             //logo
             Boolean chkLogoo = BrateTix.Properties.Settings.Default.chkLogo;
-            if (chkLogoo && result != null)
+            if (chkLogoo && logoImage != null)
             {
                 myLoc = new RectangleF(Bounds.Width / 2 - Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth) / 2, Bounds.Y, Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth), Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoHigh));
 
-                e.Graphics.DrawImage(result, myLoc);
+                e.Graphics.DrawImage(logoImage, myLoc);
 
                 marginBounds.Y += myLoc.Height;
             }
 
-            if (result != null)
+            if (logoImage != null)
             {
-                result.Dispose();
-                result = null;
+                logoImage.Dispose();
+                logoImage = null;
             }
 
             //Co name
