@@ -120,8 +120,7 @@ namespace BrateTix.PL
             else
                 lblCompanyName.Text = "الفواتير في يوم " + Date.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
 
-            System.ComponentModel.BackgroundWorker worker = null;
-            worker = new System.ComponentModel.BackgroundWorker();
+            System.ComponentModel.BackgroundWorker worker = new System.ComponentModel.BackgroundWorker();
             worker.DoWork += new System.ComponentModel.DoWorkEventHandler(worker_DoWork);
             Exception error = null;
             worker.RunWorkerCompleted += (s, e) => { error = e.Error; if (error != null) ALTENIX.PL.frmLoading.get_frmLoading.Close(); };
@@ -143,19 +142,15 @@ namespace BrateTix.PL
 
         private void load_table()
         {
-            dt = null;
             dt = POSCls.getBrateTixInvoiceHeaderList(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate,Ispodted,PrdID);
             dt.Rows.Add();
 
-            dt1 = null;
             dt1 = POSCls.getBrateTixDetaleslist(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate, Ispodted, PrdID);
             dt1.Rows.Add();
 
-            dt2 = null;
             dt2 = POSCls.getBrateTixSummeryAmt(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate, Ispodted, PrdID);
             dt2.Rows.Add();
 
-            dt3 = null;
             dt3 = POSCls.getPosInvoiceSummery(InvoiceNo, Date1, Date2, Date, PosUser, IsCashPaySel, IsCashPay, IsSalesel, IsSale, InvoiceStatusSel, CashCastID, selPeriod, selDate, Ispodted, PrdID);
             dt3.Rows.Add();
 
@@ -176,7 +171,7 @@ namespace BrateTix.PL
                 for (int i = 0; i < DGV_voucher.Columns.Count; i++)
                 {
                     if (maxchar[i].Length != 0)
-                        DGV_voucher.Columns[i].MinimumWidth = TextRenderer.MeasureText(maxchar[i].ToString(), DGV_voucher.Font).Width;
+                        DGV_voucher.Columns[i].MinimumWidth = TextRenderer.MeasureText(maxchar[i], DGV_voucher.Font).Width;
                 }
 
                 resize_dgv(DGV_voucher);
@@ -225,13 +220,13 @@ namespace BrateTix.PL
                     sum13 += Convert.ToDecimal(DGV_voucher.Rows[i].Cells[13].FormattedValue.ToString());
             }
 
-            dgv1M7 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(sum7)));
-            dgv1M8 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(sum8)));
-            dgv1M9 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(sum9)));
-            dgv1M10 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(sum10)));
-            dgv1M11 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][19].ToString() + "}", (double)Convert.ToDouble(sum11)));
-            dgv1M12 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(sum12)));
-            dgv1M13 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(sum13)));
+            dgv1M7 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(sum7));
+            dgv1M8 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(sum8));
+            dgv1M9 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(sum9));
+            dgv1M10 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(sum10));
+            dgv1M11 = string.Format("{0:#,0." + pointDT.Rows[0][19].ToString() + "}", Convert.ToDouble(sum11));
+            dgv1M12 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(sum12));
+            dgv1M13 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(sum13));
 
             int r = DGV_voucher.Rows.Count - 1;
             DGV_voucher.Rows[r].Cells[7].Value = dgv1M7; DGV_voucher.Rows[r].Cells[8].Value = dgv1M8;
@@ -247,8 +242,8 @@ namespace BrateTix.PL
                     dgv2SumCol4 += Convert.ToDecimal(DGV_voucher1.Rows[i].Cells[4].FormattedValue.ToString());
             }
 
-            dgv2M2 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][19].ToString() + "}", (double)Convert.ToDouble(dgv2SumCol2)));
-            dgv2M4 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv2SumCol4)));
+            dgv2M2 = string.Format("{0:#,0." + pointDT.Rows[0][19].ToString() + "}", Convert.ToDouble(dgv2SumCol2));
+            dgv2M4 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv2SumCol4));
             int r1 = DGV_voucher1.Rows.Count - 1;
             DGV_voucher1.Rows[r1].Cells[2].Value = dgv2M2; DGV_voucher1.Rows[r1].Cells[4].Value = dgv2M4;
 
@@ -269,12 +264,12 @@ namespace BrateTix.PL
 
             }
 
-            dgv3M1 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv3SumCol1)));
-            dgv3M2 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv3SumCol2)));
-            dgv3M3 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv3SumCol3)));
-            dgv3M4 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv3SumCol4)));
-            dgv3M5 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv3SumCol5)));
-            dgv3M6 = System.Convert.ToString(string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", (double)Convert.ToDouble(dgv3SumCol6)));
+            dgv3M1 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv3SumCol1));
+            dgv3M2 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv3SumCol2));
+            dgv3M3 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv3SumCol3));
+            dgv3M4 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv3SumCol4));
+            dgv3M5 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv3SumCol5));
+            dgv3M6 = string.Format("{0:#,0." + pointDT.Rows[0][18].ToString() + "}", Convert.ToDouble(dgv3SumCol6));
 
             int r2 = DGV_voucher2.Rows.Count - 1;
             DGV_voucher2.Rows[r2].Cells[1].Value = dgv3M1; DGV_voucher2.Rows[r2].Cells[2].Value = dgv3M2; DGV_voucher2.Rows[r2].Cells[3].Value = dgv3M3;
@@ -598,13 +593,12 @@ namespace BrateTix.PL
         {
             if (e.RowIndex == -1)
             {
-                int i = DGV_voucher.Columns[e.ColumnIndex].Index;
                 ALTENIX.frmColumnsSearch t = new ALTENIX.frmColumnsSearch();
-                if (DGV_voucher.Columns[i].ReadOnly) t.enable_replace = 1;
-                t.lblColName.Text = DGV_voucher.Columns[i].HeaderText;
+                if (DGV_voucher.Columns[e.ColumnIndex].ReadOnly) t.enable_replace = 1;
+                t.lblColName.Text = DGV_voucher.Columns[e.ColumnIndex].HeaderText;
                 t.dgv = DGV_voucher;
                 t.selectedRow = DGV_voucher.CurrentCell.RowIndex;
-                t.col = DGV_voucher.Columns[e.ColumnIndex].Index;
+                t.col = e.ColumnIndex;
                 Form check = Application.OpenForms["frmColumnsSearch"];
                 if (check != null) check.Close();
                 t.Show(this);
@@ -615,13 +609,12 @@ namespace BrateTix.PL
         {
             if (e.RowIndex == -1)
             {
-                int i = DGV_voucher1.Columns[e.ColumnIndex].Index;
                 ALTENIX.frmColumnsSearch t = new ALTENIX.frmColumnsSearch();
-                if (DGV_voucher1.Columns[i].ReadOnly) t.enable_replace = 1;
-                t.lblColName.Text = DGV_voucher1.Columns[i].HeaderText;
+                if (DGV_voucher1.Columns[e.ColumnIndex].ReadOnly) t.enable_replace = 1;
+                t.lblColName.Text = DGV_voucher1.Columns[e.ColumnIndex].HeaderText;
                 t.dgv = DGV_voucher1;
                 t.selectedRow = DGV_voucher1.CurrentCell.RowIndex;
-                t.col = DGV_voucher1.Columns[e.ColumnIndex].Index;
+                t.col = e.ColumnIndex;
                 Form check = Application.OpenForms["frmColumnsSearch"];
                 if (check != null) check.Close();
                 t.Show(this);
@@ -632,13 +625,12 @@ namespace BrateTix.PL
         {
             if (e.RowIndex == -1)
             {
-                int i = DGV_voucher2.Columns[e.ColumnIndex].Index;
                 ALTENIX.frmColumnsSearch t = new ALTENIX.frmColumnsSearch();
-                if (DGV_voucher2.Columns[i].ReadOnly) t.enable_replace = 1;
-                t.lblColName.Text = DGV_voucher2.Columns[i].HeaderText;
+                if (DGV_voucher2.Columns[e.ColumnIndex].ReadOnly) t.enable_replace = 1;
+                t.lblColName.Text = DGV_voucher2.Columns[e.ColumnIndex].HeaderText;
                 t.dgv = DGV_voucher2;
                 t.selectedRow = DGV_voucher2.CurrentCell.RowIndex;
-                t.col = DGV_voucher2.Columns[e.ColumnIndex].Index;
+                t.col = e.ColumnIndex;
                 Form check = Application.OpenForms["frmColumnsSearch"];
                 if (check != null) check.Close();
                 t.Show(this);

@@ -214,14 +214,13 @@ namespace BrateTix.PL
             if (e.RowIndex == -1)
             {
 
-                int i = DGV_voucher.Columns[e.ColumnIndex].Index;
                 ALTENIX.frmColumnsSearch fr = new ALTENIX.frmColumnsSearch();
-                if (DGV_voucher.Columns[i].ReadOnly)
+                if (DGV_voucher.Columns[e.ColumnIndex].ReadOnly)
                     fr.enable_replace = 1;
-                fr.lblColName.Text = DGV_voucher.Columns[i].HeaderText;
+                fr.lblColName.Text = DGV_voucher.Columns[e.ColumnIndex].HeaderText;
                 fr.dgv = DGV_voucher;
                 fr.selectedRow = DGV_voucher.CurrentCell.RowIndex;
-                fr.col = DGV_voucher.Columns[e.ColumnIndex].Index;
+                fr.col = e.ColumnIndex;
                 Form fc = Application.OpenForms["frmColumnsSearch"];
                 if (fc != null) fc.Close();
                 fr.Show(this);
@@ -249,8 +248,6 @@ namespace BrateTix.PL
             DGV_voucher.Focus();
             if (DGV_voucher.Rows.Count == 0) return;
             if (DGV_voucher.CurrentRow.Cells[3].FormattedValue.ToString() == string.Empty) return;
-            Gen gen = new Gen();
-
             ALTENIX.PL.frmDocNovigate fr = new frmDocNovigate();
             if (gen.get_cash_Attach(DGV_voucher.CurrentRow.Cells[3].Value.ToString()).Rows.Count > 0)
             {
@@ -286,7 +283,6 @@ namespace BrateTix.PL
         private void btnDuplicate_Click(object sender, EventArgs e)
         {
             int rowIndex = DGV_voucher.CurrentCell.RowIndex;
-            int columnIndex = DGV_voucher.CurrentCell.ColumnIndex;
             try
             {
                 for (int row = rowIndex + 1; row < DGV_voucher.RowCount; row++)

@@ -147,7 +147,7 @@ namespace BrateTix.PL
                 {
                     // The pattern groups thousands and takes its decimal part from column 18 of
                     // the first row of gen.owner.
-                    txtReturn.Text =    Convert.ToString(string.Format("{0:#,0."+ gen.owner.Rows[0][18].ToString() + "}", Convert.ToDecimal(Diff)));
+                    txtReturn.Text = string.Format("{0:#,0."+ gen.owner.Rows[0][18].ToString() + "}", Convert.ToDecimal(Diff));
                 }
                 else                                
                     txtReturn.Clear();
@@ -207,10 +207,9 @@ namespace BrateTix.PL
         private void btnCreditBill_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            DataTable dt = new DataTable();
             // Column 6 of the current user's first permission row decides credit sales; with no
             // row the flag stays false.
-            dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
+            DataTable dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
             Boolean allowed = false;
             if (dt.Rows.Count > 0)
                 allowed = Convert.ToBoolean(dt.Rows[0][6].ToString());
@@ -262,8 +261,7 @@ namespace BrateTix.PL
         private void btnCashReturn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            DataTable dt = new DataTable();
-            dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
+            DataTable dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
             Boolean allowed = false;
             // Returns read permission column 5, shared by cash and credit returns.
             if (dt.Rows.Count > 0)
@@ -314,8 +312,7 @@ namespace BrateTix.PL
         private void btnCreditReturn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            DataTable dt = new DataTable();
-            dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
+            DataTable dt = POSCls.getBrateTixUserPermissioms(BrateTix.Properties.Settings.Default.CurrentUser);
             Boolean allowed = false;
             // Uses the same column 5 flag as a cash return.
             if (dt.Rows.Count > 0)

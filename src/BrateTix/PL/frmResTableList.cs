@@ -37,8 +37,7 @@ namespace BrateTix.PL
             KeyPreview = true;
             select = 0;
 
-            DataTable dt = new DataTable();
-            dt = POS.getTableResList();
+            DataTable dt = POS.getTableResList();
             // The extra empty row becomes the grid's last row. The painter and OK both rely on it
             // being there.
             dt.Rows.Add();
@@ -148,16 +147,15 @@ namespace BrateTix.PL
         {
             if (e.RowIndex == -1)
             {
-                int index = DGV_voucher.Columns[e.ColumnIndex].Index;
                 ALTENIX.frmColumnsSearch frm = new ALTENIX.frmColumnsSearch();
-                if (DGV_voucher.Columns[index].ReadOnly) frm.enable_replace = 1;
+                if (DGV_voucher.Columns[e.ColumnIndex].ReadOnly) frm.enable_replace = 1;
 
-                frm.lblColName.Text = DGV_voucher.Columns[index].HeaderText;
+                frm.lblColName.Text = DGV_voucher.Columns[e.ColumnIndex].HeaderText;
                 frm.dgv = DGV_voucher;
                 // The search form gets the grid itself, the column index and the current row to
                 // start from.
                 frm.selectedRow = DGV_voucher.CurrentCell.RowIndex;
-                frm.col = DGV_voucher.Columns[e.ColumnIndex].Index;
+                frm.col = e.ColumnIndex;
                 // Any search form that is already open is closed first, so only one is bound to a
                 // grid at a time.
                 Form colSearch = Application.OpenForms["frmColumnsSearch"];

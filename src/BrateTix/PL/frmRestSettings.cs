@@ -48,8 +48,8 @@ namespace BrateTix.PL
             for (int i = 0; i < DGV_Rpt_priter.Rows.Count; i++)
                 for (int j = i + 1; j < DGV_Rpt_priter.Rows.Count; j++)
                 {
-                    c = DGV_Rpt_priter.Rows[i].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
-                    d = DGV_Rpt_priter.Rows[j].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
+                    c = DGV_Rpt_priter.Rows[i].Cells[colIndex].FormattedValue.ToString().Trim();
+                    d = DGV_Rpt_priter.Rows[j].Cells[colIndex].FormattedValue.ToString().Trim();
 
                     if (c != string.Empty)
                     {
@@ -71,8 +71,8 @@ namespace BrateTix.PL
             for (int i = 0; i < DGV_orderOption.Rows.Count; i++)
                 for (int j = i + 1; j < DGV_orderOption.Rows.Count; j++)
                 {
-                    c = DGV_orderOption.Rows[i].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
-                    d = DGV_orderOption.Rows[j].Cells[colIndex].FormattedValue.ToString().Trim().ToString().Trim();
+                    c = DGV_orderOption.Rows[i].Cells[colIndex].FormattedValue.ToString().Trim();
+                    d = DGV_orderOption.Rows[j].Cells[colIndex].FormattedValue.ToString().Trim();
 
                     if (c != string.Empty)
                     {
@@ -147,7 +147,7 @@ namespace BrateTix.PL
                 if (e.RowIndex < 0 && e.ColumnIndex == i)
                 {
                     Font font = new Font("Times New Roman", 11f, FontStyle.Bold, GraphicsUnit.Point);
-                    e.Graphics.DrawImage((Image)BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
+                    e.Graphics.DrawImage(BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
                     if (i != -1)
                         e.Graphics.DrawString(DGV_Rpt_priter.Columns[i].HeaderText, font, b, rect, f);
                     e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
@@ -162,7 +162,7 @@ namespace BrateTix.PL
                 {
                     Font font = new Font("Times New Roman", 11f, FontStyle.Bold, GraphicsUnit.Point);
                     SolidBrush myBrushh = new SolidBrush(Color.Black);
-                    e.Graphics.DrawImage((Image)BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
+                    e.Graphics.DrawImage(BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
                     e.Graphics.DrawString((i + 1).ToString(), font, myBrushh, e.CellBounds, f);
                     e.Handled = true;
                     myBrushh.Dispose();                
@@ -173,7 +173,7 @@ namespace BrateTix.PL
             {
                 Font font = new Font("Times New Roman", 11f, FontStyle.Bold, GraphicsUnit.Point);
                 SolidBrush myBrushh = new SolidBrush(Color.Black);
-                e.Graphics.DrawImage((Image)BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
+                e.Graphics.DrawImage(BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
                 e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
                 e.Handled = true;
                 myBrushh.Dispose();
@@ -188,14 +188,13 @@ namespace BrateTix.PL
         {
             if (e.RowIndex == -1)
             {
-                int col = DGV_Rpt_priter.Columns[e.ColumnIndex].Index;
                 ALTENIX.frmColumnsSearch frm = new ALTENIX.frmColumnsSearch();
-                if (DGV_Rpt_priter.Columns[col].ReadOnly)
+                if (DGV_Rpt_priter.Columns[e.ColumnIndex].ReadOnly)
                     frm.enable_replace = 1;
-                frm.lblColName.Text = DGV_Rpt_priter.Columns[col].HeaderText;
+                frm.lblColName.Text = DGV_Rpt_priter.Columns[e.ColumnIndex].HeaderText;
                 frm.dgv = DGV_Rpt_priter;
                 frm.selectedRow = DGV_Rpt_priter.CurrentCell.RowIndex;
-                frm.col = DGV_Rpt_priter.Columns[e.ColumnIndex].Index;
+                frm.col = e.ColumnIndex;
                 Form f = Application.OpenForms["frmColumnsSearch"];
                 if (f != null)
                     f.Close();
@@ -205,7 +204,6 @@ namespace BrateTix.PL
 
         private void frmRestSettings_Load(object sender, EventArgs e)
         {
-            DataTable dtOptions = new DataTable();
             dt = POS.getAltenixRestPrinterAndReport();
             dt.Rows.Add();
             DGV_Rpt_priter.DataSource = dt;
@@ -215,7 +213,7 @@ namespace BrateTix.PL
             DGV_orderOption.DataSource = dt1;
             resize_dgv(DGV_orderOption);
 
-            dtOptions = POS.getBrateTixRestOptions();
+            DataTable dtOptions = POS.getBrateTixRestOptions();
             chkPrintReport.Checked = Convert.ToBoolean(dtOptions.Rows[0][0].ToString());
             chkShowOrder.Checked = Convert.ToBoolean(dtOptions.Rows[0][1].ToString());
         }
@@ -268,7 +266,7 @@ namespace BrateTix.PL
                 if (e.RowIndex < 0 && e.ColumnIndex == i)
                 {
                     Font font = new Font("Times New Roman", 11f, FontStyle.Bold, GraphicsUnit.Point);
-                    e.Graphics.DrawImage((Image)BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
+                    e.Graphics.DrawImage(BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
                     if (i != -1)
                         e.Graphics.DrawString(DGV_orderOption.Columns[i].HeaderText, font, b, rect, f);
                     e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
@@ -283,7 +281,7 @@ namespace BrateTix.PL
                 {
                     Font font = new Font("Times New Roman", 11f, FontStyle.Bold, GraphicsUnit.Point);
                     SolidBrush myBrushh = new SolidBrush(Color.Black);
-                    e.Graphics.DrawImage((Image)BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
+                    e.Graphics.DrawImage(BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
                     e.Graphics.DrawString((i + 1).ToString(), font, myBrushh, e.CellBounds, f);
                     e.Handled = true;
                     myBrushh.Dispose();
@@ -294,7 +292,7 @@ namespace BrateTix.PL
             {
                 Font font = new Font("Times New Roman", 11f, FontStyle.Bold, GraphicsUnit.Point);
                 SolidBrush myBrushh = new SolidBrush(Color.Black);
-                e.Graphics.DrawImage((Image)BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
+                e.Graphics.DrawImage(BrateTix.Properties.Resources.ColuomBackGround, e.CellBounds);
                 e.Graphics.DrawRectangle(gridLine, xpos, ypos, width, height);
                 e.Handled = true;
                 myBrushh.Dispose();

@@ -58,10 +58,10 @@ namespace BrateTix.PL
 
             for (int i = 0; i < listName.Count; i++)
             {
-                if (b.Text == listName[i].ToString())
+                if (b.Text == listName[i])
                 {
-                    grpID = listID[i].ToString();
-                    lblSecName.Text = listName[i].ToString();
+                    grpID = listID[i];
+                    lblSecName.Text = listName[i];
                 }
             }
 
@@ -95,15 +95,14 @@ namespace BrateTix.PL
 
         private void getTableCount()
         {
-            DataTable dtCount = new DataTable();
+            DataTable dtCount;
 
             if (grpID != "")
                 dtCount = POS.getTableCountStatus(grpID);
             else
                 dtCount = POS.getTableCountStatus("500");
 
-            DataTable dtTotal = new DataTable();
-            dtTotal = POS.getTableCountStatus("");
+            DataTable dtTotal = POS.getTableCountStatus("");
 
             lblFreeTable.Text = "الطاولات المتاحة " + dtCount.Rows[0][0].ToString();
             lblBusyTable.Text = "الطاولات المشغولة " + dtCount.Rows[0][1].ToString();

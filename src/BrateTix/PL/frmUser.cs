@@ -321,8 +321,7 @@ namespace BrateTix.PL
 
         public void call_load()
         {
-            BackgroundWorker bw = null;
-            bw = new BackgroundWorker();
+            BackgroundWorker bw = new BackgroundWorker();
             bw.DoWork += new DoWorkEventHandler(worker_DoWork);
             bw.RunWorkerAsync();
             ALTENIX.PL.frmLoading.get_frmLoading.ShowDialog();
@@ -717,7 +716,7 @@ namespace BrateTix.PL
             try
             {
                 position = 0;
-                txtPosition.Text = Convert.ToInt32(position + 1).ToString();
+                txtPosition.Text = (position + 1).ToString();
                 if (position == 0)
                 {
                     this.btnBack.Enabled = false;
@@ -741,7 +740,7 @@ namespace BrateTix.PL
             try
             {
                 position--;
-                this.txtPosition.Text = Convert.ToInt32(position + 1).ToString();
+                this.txtPosition.Text = (position + 1).ToString();
                 if (position == 0)
                 {
                     this.btnBack.Enabled = false;
@@ -792,7 +791,7 @@ namespace BrateTix.PL
             try
             {
                 position = dt.Rows.Count - 1;
-                this.txtPosition.Text = Convert.ToString(Convert.ToInt32(position) + 1); ;
+                this.txtPosition.Text = Convert.ToString(position + 1);
                 if (position > 0)
                 {
                     this.btnBack.Enabled = true;
@@ -921,7 +920,7 @@ namespace BrateTix.PL
                 if (ALTENIX.PL.frmTowBtn.get_TowBtn.select != 1) return;
                 try
                 {
-                    POSCls.deleteBrateTixUser(Convert.ToString(txtID.Text));
+                    POSCls.deleteBrateTixUser(txtID.Text);
                     if (position > 0) position--;
                     this.txtPosition.Text = Convert.ToString(position + 1);
                     if (!(Convert.ToInt32(txtPosition.Text) > 0))

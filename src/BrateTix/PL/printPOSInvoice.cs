@@ -111,9 +111,7 @@ namespace BrateTix.PL
             // Load Logo Image
             try
             {
-                Boolean chkLogoo = BrateTix.Properties.Settings.Default.chkLogo;
-
-                if (chkLogoo)
+                if (BrateTix.Properties.Settings.Default.chkLogo)
                 {
                     if (File.Exists("logo.png"))
                         File.Delete("logo.png");
@@ -283,10 +281,9 @@ namespace BrateTix.PL
             RectangleF myLoc;
             // Draw the content.
             //logo
-            Boolean chkLogoo = BrateTix.Properties.Settings.Default.chkLogo;
-            if (chkLogoo && logoImage != null)
+            if (BrateTix.Properties.Settings.Default.chkLogo && logoImage != null)
             {
-                myLoc = new RectangleF(Bounds.Width / 2 - Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth) / 2, Bounds.Y, Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoWidth), Convert.ToInt32(BrateTix.Properties.Settings.Default.txtLogoHigh));
+                myLoc = new RectangleF(Bounds.Width / 2 - BrateTix.Properties.Settings.Default.txtLogoWidth / 2, Bounds.Y, BrateTix.Properties.Settings.Default.txtLogoWidth, BrateTix.Properties.Settings.Default.txtLogoHigh);
 
                 e.Graphics.DrawImage(logoImage, myLoc);
 
@@ -304,16 +301,14 @@ namespace BrateTix.PL
             marginBounds.Y += (int)e.Graphics.MeasureString(CoName, txtHeadrFont, Convert.ToInt32(marginBounds.Width)).Height;
 
             //Company Phone
-            Boolean chkTel = BrateTix.Properties.Settings.Default.chkTel;
-            if (chkTel)
+            if (BrateTix.Properties.Settings.Default.chkTel)
             {
                 e.Graphics.DrawString(Tel, txtHeadrFont, sbrush, marginBounds, sf);
                 marginBounds.Y += (int)e.Graphics.MeasureString(Tel, txtHeadrFont, Convert.ToInt32(marginBounds.Width)).Height;
             }
 
             //TaXNo
-            Boolean chkTaxNo = BrateTix.Properties.Settings.Default.chkTaxNo;
-            if (chkTaxNo)
+            if (BrateTix.Properties.Settings.Default.chkTaxNo)
             {
                 e.Graphics.DrawString(TaxNoName + ":" + TaxNo, txtHeadrFont, sbrush, marginBounds, sf);
                 marginBounds.Y += (int)e.Graphics.MeasureString(TaxNoName, txtHeadrFont, Convert.ToInt32(marginBounds.Width)).Height;
@@ -338,8 +333,7 @@ namespace BrateTix.PL
             marginBounds.Y += (int)e.Graphics.MeasureString(InvoiceDateName + ":" + InvoiceDate, txtHeadrFont, Convert.ToInt32(marginBounds.Width)).Height;
 
             //Cust Name
-            Boolean chkCastName = BrateTix.Properties.Settings.Default.chkCastName;
-            if (chkCastName)
+            if (BrateTix.Properties.Settings.Default.chkCastName)
             {
                 e.Graphics.DrawString(CastumerName + ":" + Castumer, txtHeadrFont, sbrush, marginBounds, sf3);
                 marginBounds.Y += (int)e.Graphics.MeasureString(CastumerName + ":" + Castumer, txtHeadrFont, Convert.ToInt32(marginBounds.Width)).Height;
@@ -483,8 +477,7 @@ namespace BrateTix.PL
             e.Graphics.DrawString(SubTotal, txtFoterFont, sbrush, marginBounds, sfa1);
             marginBounds.Y += (int)e.Graphics.MeasureString(SubTotalName + "-----" + SubTotal, txtFoterFont, Convert.ToInt32(marginBounds.Width)).Height;
 
-            Boolean chkTaxInvoice = BrateTix.Properties.Settings.Default.chkTaxInvoice;
-            if (chkTaxInvoice)
+            if (BrateTix.Properties.Settings.Default.chkTaxInvoice)
             {
                 e.Graphics.DrawString(TaxName, txtFoterFont, sbrush, marginBounds, sf2);
                 e.Graphics.DrawString(Tax, txtFoterFont, sbrush, marginBounds, sfa1);
@@ -542,8 +535,7 @@ namespace BrateTix.PL
 
         public void GoPrint()
         {
-            DataTable dtCO = new System.Data.DataTable();
-            dtCO = gen.owner;
+            DataTable dtCO = gen.owner;
 
             if (BrateTix.Properties.Settings.Default.language == "ar")
             {
@@ -553,8 +545,7 @@ namespace BrateTix.PL
                 TaxName = "الضريبة";
                 DescountName = "الخصم";
                 GrosTotalName = "الصافي";
-                Boolean chkTaxInvoice = BrateTix.Properties.Settings.Default.chkTaxInvoice;
-                if (chkTaxInvoice)
+                if (BrateTix.Properties.Settings.Default.chkTaxInvoice)
                     InvoiceName = "فاتورة ضريبية";
                 else
                     InvoiceName = "فاتورة";
@@ -574,8 +565,7 @@ namespace BrateTix.PL
                 TaxName = "Tax";
                 DescountName = "Descount";
                 GrosTotalName = "Net";
-                Boolean chkTaxInvoice = BrateTix.Properties.Settings.Default.chkTaxInvoice;
-                if (chkTaxInvoice)
+                if (BrateTix.Properties.Settings.Default.chkTaxInvoice)
                     InvoiceName = "Tax Invoice";
                 else
                     InvoiceName = "Invoice";
