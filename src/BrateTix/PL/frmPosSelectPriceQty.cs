@@ -53,9 +53,9 @@ namespace BrateTix.PL
         private void chk_numiric(TextBox txt)
         {
             decimal c;
-            bool isint = decimal.TryParse(txt.Text, out c);
+            bool isNumber = decimal.TryParse(txt.Text, out c);
             // Non-numeric text is emptied, so the checks that follow treat it as no entry.
-            if (!isint) { txt.Clear(); }
+            if (!isNumber) { txt.Clear(); }
         }
         private void btnOk_Click(object sender, EventArgs e)
         {       

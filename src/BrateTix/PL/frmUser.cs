@@ -832,9 +832,9 @@ namespace BrateTix.PL
 
         void chk_numiric(TextBox txt)
         {
-            decimal tax;
-            bool isTax = decimal.TryParse(txt.Text, out tax);
-            if (!isTax)
+            decimal value;
+            bool isNumber = decimal.TryParse(txt.Text, out value);
+            if (!isNumber)
                 txt.Clear();
         }
 
