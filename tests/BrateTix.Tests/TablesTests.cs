@@ -64,11 +64,13 @@ namespace BrateTix.Tests
             UI.WhenShown<ALTENIX.PL.frmTowBtn>(f => (yes ? f.btnYes : f.btnNo).PerformClick(), show);
         }
 
-        /// <summary>Picks the file path in the open-file dialog that show() opens.</summary>
+        /// <summary>Picks the file path in the open-file dialog that show() opens, once: the closing dialog has no empty box left.</summary>
         public static void PickFile(string path, Action show)
         {
-            Answer(f => f.Text == "Open", f =>
+            bool picked = false;
+            Answer(f => !picked && f.Text == "Open", f =>
             {
+                picked = true;
                 All(f).First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = path;
                 ((Button)All(f).First(c => c is Button && c.Text == "Open")).PerformClick();
             }, show);
